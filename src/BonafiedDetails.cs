@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Krypton.Toolkit;
-using ZalriRio.Report;
 using MySql.Data.MySqlClient;
 
 namespace ZalriRio

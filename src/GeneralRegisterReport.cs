@@ -23,30 +23,6 @@ namespace ZalriRio
         /// </summary>
         public static DateTime LCDate;
 
-        private CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer1;
-        private System.Windows.Forms.RadioButton rbAll;
-        private System.Windows.Forms.RadioButton rbBetweenDate;
-        private System.Windows.Forms.DateTimePicker dtpTo;
-        private System.Windows.Forms.DateTimePicker dtpFrom;
-        private System.Windows.Forms.Label label1;
-        private Krypton.Toolkit.KryptonButton btnShow;
-        private System.Windows.Forms.Panel panel1;
-        private Krypton.Toolkit.KryptonButton btnPrint;
-        private System.Windows.Forms.ComboBox cbxSearch;
-        private System.Windows.Forms.ComboBox cbxDiv;
-        private System.Windows.Forms.Label label24;
-        private System.Windows.Forms.Label label29;
-        private System.Windows.Forms.ComboBox cbxScoolType;
-        private System.Windows.Forms.Panel pnlGRFormats;
-        private System.Windows.Forms.RadioButton rbFormat2;
-        private System.Windows.Forms.RadioButton rbFormat1;
-        private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.ComboBox cbxReportType;
-        private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.CheckBox chkLCType2;
-        private System.Windows.Forms.Panel panel4;
-        private System.Windows.Forms.CheckBox chkDispTotal;
 
         /// <summary>
         /// A second viewer that is never docked on the form; it exists only so a report can be
@@ -55,7 +31,6 @@ namespace ZalriRio
         CrystalDecisions.Windows.Forms.CrystalReportViewer CRWForPrint = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
         ParameterFields paramlist = new ParameterFields();
 
-        private System.ComponentModel.IContainer components = null;
 
         public GeneralRegisterReport()
         {

@@ -289,7 +289,7 @@ namespace ZalriRio
             generalRegisterReport.Show();
         }
 
-        void GeneralRegisterListSELTEVIAMenuItem_Click(object sender, EventArgs e)
+        void GeneralRegisterListSNKKMenuItem_Click(object sender, EventArgs e)
         {
             foreach (Form FC in this.MdiChildren)
             {

@@ -73,6 +73,17 @@ namespace ZalriRio
             }
         }
         /// <summary>
+        /// Adds the licence row when fnUpdateLicenseInfo found none to change.
+        /// </summary>
+        public static Boolean fnInsertLicenseInfo(string LicenseNo, string InstallationCode, string SerialKey)
+        {
+            int iRows = MySQL_Helper.ExecuteNonQuery(System.Data.CommandType.Text, "INSERT INTO SchoolLicenseActivation (LicenseNo,InstallationCode,SerialKey) VALUES (@LicenseNo,@InstallationCode,@SerialKey)",
+                            new MySqlParameter("@LicenseNo", LicenseNo),
+                            new MySqlParameter("@InstallationCode", InstallationCode),
+                            new MySqlParameter("@SerialKey", SerialKey));
+            return iRows == 1;
+        }
+        /// <summary>
         /// Stores the database version as plain text in the table chosen by
         /// SchoolLicenseActivationUpdated. The one-row rule of fnUpdateLicenseInfo applies.
         /// </summary>

@@ -813,7 +813,7 @@ namespace ZalriRio
                         {
                             if (EDLicenseNo != RLicenseNo)
                             {
-                                EDModuleId = ModuleId.ToString();
+                                EDModuleId = "0";
                             }
                         }
                     }
@@ -1115,7 +1115,7 @@ namespace ZalriRio
         static public string RSerialKey = "";
         static public string RLicenseNo = "";
         static public string tempFolder = Environment.ExpandEnvironmentVariables(@"%TEMP%");
-        static public string IPAdress = "203.0.113.10";
+        static public string IPAdress = RegistrationInfo.fnAppConfigReader("UpdateServer");
         
         static public string OTP = "";
         static public string OLatestVersion = "";

@@ -94,9 +94,7 @@ namespace ZalriRio
         {
             try
             {
-                // The parameter name here carries a trailing space ("pSrNo "), unlike the update
-                // method's "pSrNo".
-                int num = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteFeeBalanceInformation", new MySqlParameter("pSrNo ", SrNo));
+                int num = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteFeeBalanceInformation", new MySqlParameter("pSrNo", SrNo));
 
                 if (num == 1)
                 {

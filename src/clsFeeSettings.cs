@@ -114,5 +114,15 @@ namespace ZalriRio
 
             return Convert.ToInt32(Count);
         }
+        /// <summary>
+        /// The settings row of the pair, with BusFeeTypeId and FeeRojkirdId; no row when the pair
+        /// has no settings yet.
+        /// </summary>
+        public static DataTable fnGetFeeSettings(int SchoolTypeId, int SchoolId)
+        {
+            DataTable dt = MySQL_Helper.GetDataSet(CommandType.Text, "Select BusFeeTypeId,FeeRojkirdId from FeeSettings Where SchoolTypeId=@pSchoolTypeId and SchoolId=@pSchoolId", "FeeSettings",
+                new MySqlParameter("@pSchoolTypeId", SchoolTypeId), new MySqlParameter("@pSchoolId", SchoolId)).Tables[0];
+            return dt;
+        }
     }
 }

@@ -71,9 +71,7 @@ namespace ZalriRio
         {
             try
             {
-                // The parameter name carries a trailing space ("pFeeStructureId "), unlike the
-                // insert and update methods.
-                int num = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteFeeStructure", new MySqlParameter("pFeeStructureId ", FeeStructureId));
+                int num = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteFeeStructure", new MySqlParameter("pFeeStructureId", FeeStructureId));
 
                 if (num == 1)
                 {
@@ -124,6 +122,21 @@ namespace ZalriRio
                 + "left outer join FeeGroups on FeeStructure.FeeGroupId=FeeGroups.FeeGroupId "
                 + "left outer join FeeTypes on FeeStructure.FeeTypeId=FeeTypes.FeeTypeId Where SchoolId=" + Shared.SchoolId + "  ORDER BY FeeStructureId", "FeeStructure").Tables[0]; 
             return dtFeeStructure;
+        }
+
+        /// <summary>
+        /// FeeStructureId of the current school's row for one standard, fee group and fee type; 0
+        /// when there is none.
+        /// </summary>
+        public static int fnGetFeeStructureId(int StandardId, int FeeGroupId, int FeeTypeId)
+        {
+            Object Value = MySQL_Helper.ExecuteScalar(CommandType.Text, "Select FeeStructureId From FeeStructure Where StandardId=@pStandardId and FeeGroupId=@pFeeGroupId and FeeTypeId=@pFeeTypeId and SchoolId=@pSchoolId",
+                new MySqlParameter("@pStandardId", StandardId), new MySqlParameter("@pFeeGroupId", FeeGroupId), new MySqlParameter("@pFeeTypeId", FeeTypeId), new MySqlParameter("@pSchoolId", Shared.SchoolId));
+            if (Value == null || Value.ToString() == "")
+            {
+                return 0;
+            }
+            return Convert.ToInt32(Value);
         }
 
     }

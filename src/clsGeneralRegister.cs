@@ -281,6 +281,17 @@ namespace ZalriRio
             }
 
         }
+
+        /// <summary>
+        /// Certificates given to one register number in the current school, newest first. LCType 2
+        /// is a bonafide certificate, any other value a leaving certificate.
+        /// </summary>
+        public static DataTable fnGetLeavingCertificateList(string RegNo)
+        {
+            DataTable dt = MySQL_Helper.GetDataSet(CommandType.Text, "select ID, LCNo, RegisterNo, LCDate, JavakNo, LCType, CASE WHEN LCType=2 THEN 'Bonafide' ELSE 'Leaving Certificate' END AS LCTypeName, AddedDateTime from LeavingCertificate where RegisterNo=@RegisterNo and SchoolId=@SchoolId ORDER BY LCDate DESC", "LeavingCertificate",
+                new MySqlParameter("@RegisterNo", RegNo ?? ""), new MySqlParameter("@SchoolId", Shared.SchoolId)).Tables[0];
+            return dt;
+        }
         #endregion
         #region Leaving Certificate
         /// <summary>

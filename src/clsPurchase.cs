@@ -154,5 +154,19 @@ namespace ZalriRio
                 return Convert.ToInt32(count);
             }
         }
+        /// <summary>
+        /// Rows of one supplier bill of the current school within the date range, in PurchaseId
+        /// order. A supplier id of 0 matches the bill number of any supplier.
+        /// </summary>
+        public static DataTable fnGetPurchaseList(string pSupplierBillNo, int pSupplierId, DateTime pTDateFrom, DateTime pTDateTo)
+        {
+            DataTable dt = MySQL_Helper.GetDataSet(CommandType.Text, "SELECT PurchaseId, PurchaseDate, MaterialId, Discription, Quantity, PurchaseRate, GSTRate, PurAmount, SGST, CGST, IGST, PurchaseSchoolId, SupplierId, CashTrnsId, OutState, SupplierBillNo, VouNo, SalePer, SaleDate, SDiscountPer, DiscountPer, DiscountAmt, BDRate, SaleTranLedger FROM Purchase Where SchoolId=@pSchoolId and SupplierBillNo=@pSupplierBillNo and (SupplierId=@pSupplierId or @pSupplierId=0) and PurchaseDate>=@pTDateFrom and PurchaseDate<=@pTDateTo ORDER BY PurchaseId", "Purchase",
+                new MySqlParameter("@pSchoolId", Shared.SchoolId),
+                new MySqlParameter("@pSupplierBillNo", pSupplierBillNo),
+                new MySqlParameter("@pSupplierId", pSupplierId),
+                new MySqlParameter("@pTDateFrom", pTDateFrom),
+                new MySqlParameter("@pTDateTo", pTDateTo)).Tables[0];
+            return dt;
+        }
     }
 }

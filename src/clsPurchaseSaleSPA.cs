@@ -158,5 +158,62 @@ namespace ZalriRio
 
             return dt;
         }        
+
+        /// <summary>
+        /// The day values (bill, students, costs, remark) stored with the first row of one date,
+        /// group, type and school. Empty when nothing is saved for them.
+        /// </summary>
+        public static DataTable fnGetPurchaseSaleSPAInfo(DateTime pPSDate, int pGroupSPAId, int pTypeSPAId, int pSchoolId)
+        {
+            DataTable dt = MySQL_Helper.GetDataSet(CommandType.Text, "SELECT SrNo, BillNo, TransNo, NoOfStudents, NoOfPresent, NoOfBeneficiary, Vegetables, Fuel, SupplementaryFood, HelperRemuneration, Discription FROM PurchaseSaleSPA Where PSDate=@pPSDate and GroupSPAId=@pGroupSPAId and TypeSPAId=@pTypeSPAId and SchoolId=@pSchoolId ORDER BY SrNo LIMIT 1", "PurchaseSaleSPA",
+                new MySqlParameter("@pPSDate", pPSDate),
+                new MySqlParameter("@pGroupSPAId", pGroupSPAId),
+                new MySqlParameter("@pTypeSPAId", pTypeSPAId),
+                new MySqlParameter("@pSchoolId", pSchoolId)).Tables[0];
+            return dt;
+        }
+
+        /// <summary>
+        /// Every row of one group and school dated within the range, with material, group and
+        /// type names, ordered by date, type and the material's SrNoDisp.
+        /// </summary>
+        public static DataTable fnGetPurchaseSaleSPAReportList(DateTime pTDateFrom, DateTime pTDateTo, int pGroupSPAId, int pSchoolId)
+        {
+            DataTable dt = MySQL_Helper.GetDataSet(CommandType.Text, "SELECT PurchaseSaleSPA.SrNo, PurchaseSaleSPA.PSDate, PurchaseSaleSPA.BillNo, PurchaseSaleSPA.TransNo, PurchaseSaleSPA.GroupSPAId, GroupsSPA.GroupSPAName, GroupsSPA.GroupSPANameEng, PurchaseSaleSPA.TypeSPAId, TypesSPA.TypeSPAName, TypesSPA.TypeSPANameEng, PurchaseSaleSPA.NoOfStudents, PurchaseSaleSPA.NoOfPresent, PurchaseSaleSPA.NoOfBeneficiary, PurchaseSaleSPA.MaterialId, MaterialInfoSPA.MaterialName, MaterialInfoSPA.SrNoDisp, PurchaseSaleSPA.Quantity, PurchaseSaleSPA.Vegetables, PurchaseSaleSPA.Fuel, PurchaseSaleSPA.SupplementaryFood, PurchaseSaleSPA.HelperRemuneration, PurchaseSaleSPA.Discription" +
+                " FROM PurchaseSaleSPA" +
+                " LEFT OUTER JOIN MaterialInfoSPA ON PurchaseSaleSPA.MaterialId = MaterialInfoSPA.MaterialId and MaterialInfoSPA.SchoolId = PurchaseSaleSPA.SchoolId" +
+                " LEFT OUTER JOIN GroupsSPA ON PurchaseSaleSPA.GroupSPAId = GroupsSPA.GroupSPAId" +
+                " LEFT OUTER JOIN TypesSPA ON PurchaseSaleSPA.TypeSPAId = TypesSPA.TypeSPAId" +
+                " Where PurchaseSaleSPA.PSDate>=@pTDateFrom and PurchaseSaleSPA.PSDate<=@pTDateTo and PurchaseSaleSPA.GroupSPAId=@pGroupSPAId and PurchaseSaleSPA.SchoolId=@pSchoolId" +
+                " ORDER BY PurchaseSaleSPA.PSDate, PurchaseSaleSPA.TypeSPAId, MaterialInfoSPA.SrNoDisp", "PurchaseSaleSPA",
+                new MySqlParameter("@pTDateFrom", pTDateFrom),
+                new MySqlParameter("@pTDateTo", pTDateTo),
+                new MySqlParameter("@pGroupSPAId", pGroupSPAId),
+                new MySqlParameter("@pSchoolId", pSchoolId)).Tables[0];
+            return dt;
+        }
+
+        /// <summary>
+        /// One row per material of the school: the stock before pTDateFrom (received minus used)
+        /// and the quantities received and used from pTDateFrom to pTDateTo, for one group.
+        /// </summary>
+        public static DataTable fnGetMaterialStockSPA(DateTime pTDateFrom, DateTime pTDateTo, int pGroupSPAId, int pSchoolId, int pReceivedTypeSPAId, int pUsedTypeSPAId)
+        {
+            DataTable dt = MySQL_Helper.GetDataSet(CommandType.Text, "SELECT MaterialInfoSPA.MaterialId, MaterialInfoSPA.MaterialName, MaterialInfoSPA.SrNoDisp," +
+                " IFNULL(SUM(CASE WHEN PurchaseSaleSPA.PSDate<@pTDateFrom and PurchaseSaleSPA.TypeSPAId=@pReceived THEN PurchaseSaleSPA.Quantity ELSE 0 END),0) - IFNULL(SUM(CASE WHEN PurchaseSaleSPA.PSDate<@pTDateFrom and PurchaseSaleSPA.TypeSPAId=@pUsed THEN PurchaseSaleSPA.Quantity ELSE 0 END),0) AS OpeningStock," +
+                " IFNULL(SUM(CASE WHEN PurchaseSaleSPA.PSDate>=@pTDateFrom and PurchaseSaleSPA.TypeSPAId=@pReceived THEN PurchaseSaleSPA.Quantity ELSE 0 END),0) AS Received," +
+                " IFNULL(SUM(CASE WHEN PurchaseSaleSPA.PSDate>=@pTDateFrom and PurchaseSaleSPA.TypeSPAId=@pUsed THEN PurchaseSaleSPA.Quantity ELSE 0 END),0) AS Used" +
+                " FROM MaterialInfoSPA" +
+                " LEFT OUTER JOIN PurchaseSaleSPA ON PurchaseSaleSPA.MaterialId = MaterialInfoSPA.MaterialId and PurchaseSaleSPA.SchoolId = MaterialInfoSPA.SchoolId and PurchaseSaleSPA.GroupSPAId=@pGroupSPAId and PurchaseSaleSPA.PSDate<=@pTDateTo" +
+                " Where MaterialInfoSPA.SchoolId=@pSchoolId" +
+                " GROUP BY MaterialInfoSPA.MaterialId, MaterialInfoSPA.MaterialName, MaterialInfoSPA.SrNoDisp ORDER BY MaterialInfoSPA.SrNoDisp", "MaterialStock",
+                new MySqlParameter("@pTDateFrom", pTDateFrom),
+                new MySqlParameter("@pTDateTo", pTDateTo),
+                new MySqlParameter("@pGroupSPAId", pGroupSPAId),
+                new MySqlParameter("@pSchoolId", pSchoolId),
+                new MySqlParameter("@pReceived", pReceivedTypeSPAId),
+                new MySqlParameter("@pUsed", pUsedTypeSPAId)).Tables[0];
+            return dt;
+        }
     }
 }

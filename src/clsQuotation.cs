@@ -123,5 +123,18 @@ namespace ZalriRio
             }
 
         }
+        /// <summary>
+        /// Rows of one quotation number of the current school within the date range, in
+        /// QuotationId order.
+        /// </summary>
+        public static DataTable fnGetQuotationList(int pQuotationNo, DateTime pTDateFrom, DateTime pTDateTo)
+        {
+            DataTable dt = MySQL_Helper.GetDataSet(CommandType.Text, "SELECT QuotationId, QuotationNo, QuotationDate, MaterialId, Discription, Quantity, Rate, QAmount, SalesSchoolId, QSSrNo1, QSDate1, QSPer1, QSSrNo2, QSDate2, QSPer2 FROM Quotations Where SchoolId=@pSchoolId and QuotationNo=@pQuotationNo and QuotationDate>=@pTDateFrom and QuotationDate<=@pTDateTo ORDER BY QuotationId", "Quotations",
+                new MySqlParameter("@pSchoolId", Shared.SchoolId),
+                new MySqlParameter("@pQuotationNo", pQuotationNo),
+                new MySqlParameter("@pTDateFrom", pTDateFrom),
+                new MySqlParameter("@pTDateTo", pTDateTo)).Tables[0];
+            return dt;
+        }
     }
 }

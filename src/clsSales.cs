@@ -133,5 +133,18 @@ namespace ZalriRio
         }
 
         #endregion Sales
+
+        /// <summary>
+        /// Rows of one sales bill of the current school within the date range, in SaleId order.
+        /// </summary>
+        public static DataTable fnGetSalesList(int pBillNo, DateTime pTDateFrom, DateTime pTDateTo)
+        {
+            DataTable dt = MySQL_Helper.GetDataSet(CommandType.Text, "SELECT SaleId, SaleDate, BillNo, MaterialId, Discription, Quantity, SaleRate, GSTRate, SalesAmount, SGST, CGST, IGST, SalesSchoolId, SupplierId, CashTrnsId, OutState, VouNo, SalePer, DiscountPer, DiscountAmt, BDRate, SaleTranLedger, PurchaseId FROM Sales Where SchoolId=@pSchoolId and BillNo=@pBillNo and SaleDate>=@pTDateFrom and SaleDate<=@pTDateTo ORDER BY SaleId", "Sales",
+                new MySql.Data.MySqlClient.MySqlParameter("@pSchoolId", Shared.SchoolId),
+                new MySql.Data.MySqlClient.MySqlParameter("@pBillNo", pBillNo),
+                new MySql.Data.MySqlClient.MySqlParameter("@pTDateFrom", pTDateFrom),
+                new MySql.Data.MySqlClient.MySqlParameter("@pTDateTo", pTDateTo)).Tables[0];
+            return dt;
+        }
     }
 }

@@ -1,0 +1,27 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+
+namespace ZalriRio
+{
+    /// <summary>
+    /// Converts the photos the forms show to and from the bytes stored in the database.
+    /// </summary>
+    class TakePhoto
+    {
+        public static byte[] ImageToByte(Image img)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                new Bitmap(img).Save(ms, ImageFormat.Jpeg);
+                return ms.ToArray();
+            }
+        }
+
+        public static Image ImageFromByte(byte[] bytes)
+        {
+            using (MemoryStream ms = new MemoryStream(bytes))
+                return new Bitmap(Image.FromStream(ms));
+        }
+    }
+}
