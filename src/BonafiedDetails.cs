@@ -67,7 +67,7 @@ namespace ZalriRio
                 cbxFor.Items.Add("कुमारी");
             }
             txtRegNo.Text = RegisterNo.ToString();
-            dtpBirthDate.Text = BirthDate.ToString();
+            dtpBirthDate.Value = BirthDate;
             txtFirstName.Text = StudName;
             txtCast.Text = Cast;
             txtStd.Text = Std;

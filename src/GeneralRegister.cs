@@ -543,7 +543,7 @@ namespace ZalriRio
                 dtpBirthDate.Value = dt;
                 cbxPreSchool.Text = dr["PreSchool"].ToString();
                 cbxPreStd.Text = dr["PreStd"].ToString();
-                dtpSEntryDate.Text = dr["SEntryDate"].ToString();
+                dtpSEntryDate.Value = Convert.ToDateTime(dr["SEntryDate"]);
                 cbxFeeConsission.SelectedValue = dr["FeeID"].ToString();
                 cbxStd.Text = dr["Std"].ToString();
                 // Leaving fields may be empty for students who have not left. Empty values are

@@ -161,7 +161,7 @@ namespace ZalriRio
 
                 if (cbxDrCr.Items.Count > 0)
                 {
-                    cbxDrCr.SelectedIndex = 1;
+                    cbxDrCr.SelectedIndex = 0;
                 }
             }
             else if (Shared.ReportType == "SupplierDeneList")
@@ -184,7 +184,7 @@ namespace ZalriRio
 
                 if (cbxDrCr.Items.Count > 0)
                 {
-                    cbxDrCr.SelectedIndex = 1;
+                    cbxDrCr.SelectedIndex = 0;
                 }
                 DropDownItems.fnSchoolWithBlank(cbxSalesSchoolId, Shared.SansthaId);
             }

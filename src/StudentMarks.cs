@@ -286,8 +286,8 @@ namespace ZalriRio
                                                                          " Where StudentInformation.RegisterNo=" + (Convert.ToInt32(txtRegisterNo.Text)).ToString() + " and SchoolId = " + Shared.SchoolId.ToString());
                     if (rd.Read())
                     {
-                        cbxStandard.SelectedValue = Convert.ToString(rd["CurrentStandard"]);
-                        cbxDivision.SelectedValue = Convert.ToString(rd["CurrentDivision"]);
+                        cbxStandard.SelectedValue = rd["CurrentStandard"];
+                        cbxDivision.SelectedValue = rd["CurrentDivision"];
                         txtCurrentRollNo.Text = Convert.ToString(rd["CurrentRollNo"]);
                     }
                     rd.Close();

@@ -9,8 +9,13 @@ namespace ZalriRio
     /// </summary>
     class TakePhoto
     {
+        /// <summary>
+        /// No picture gives no bytes, so the photo column stays empty.
+        /// </summary>
         public static byte[] ImageToByte(Image img)
         {
+            if (img == null)
+                return null;
             using (MemoryStream ms = new MemoryStream())
             {
                 new Bitmap(img).Save(ms, ImageFormat.Jpeg);

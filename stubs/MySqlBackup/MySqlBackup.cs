@@ -229,9 +229,13 @@ namespace MySql.Data.MySqlClient
             if (type == "DATE" || type == "DATETIME" || type == "TIMESTAMP")
             {
                 // Read as MySqlDateTime so that zero dates (0000-00-00) are kept; IsDBNull and
-                // GetValue would throw on them.
-                MySqlDateTime date = reader.GetMySqlDateTime(i);
-                if (date.IsNull)
+                // GetValue would throw on them, and this read throws on NULL instead.
+                MySqlDateTime date;
+                try
+                {
+                    date = reader.GetMySqlDateTime(i);
+                }
+                catch (System.Data.SqlTypes.SqlNullValueException)
                 {
                     return "NULL";
                 }

@@ -9,14 +9,25 @@ namespace ZalriRio.Tests
 {
     /// <summary>
     /// The state a passed login leaves: this test copy's licence number in the database, one
-    /// Sanstha, one school with its settings, the financial year 2025-2026, and the Shared fields
-    /// Login and Home set. The login itself is never passed here.
+    /// Sanstha, one school with its settings and a school type, the financial year 2025-2026, and
+    /// the Shared fields Login and Home set. The login itself is never passed here.
     /// </summary>
     static class Session
     {
         public const string LicenseNo = "R-4711000815";
         public const string FinancialYear = "2025-2026";
         private static bool Started;
+
+        /// <summary>
+        /// Exceptions a screen's event handlers let through. The program installs no handler, so
+        /// Mono would end the whole run (Application.Exit) at the first one; tests read them here.
+        /// </summary>
+        public static List<string> Errors = new List<string>();
+
+        static Session()
+        {
+            Application.ThreadException += (s, e) => Errors.Add(e.Exception.Message);
+        }
 
         public static void fnStart()
         {
@@ -29,6 +40,9 @@ namespace ZalriRio.Tests
             DataTable columns = MySQL_Helper.GetDataSet(CommandType.Text, "Select COLUMN_NAME From INFORMATION_SCHEMA.COLUMNS Where TABLE_SCHEMA=DATABASE() and TABLE_NAME='Settings' and COLUMN_NAME not in ('SchoolId','LastBackupTaken')", "Columns").Tables[0];
             string names = string.Join(",", columns.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             fnExec("Replace Into Settings (SchoolId,LastBackupTaken," + names + ") Values (1,NOW()," + string.Join(",", columns.Rows.Cast<DataRow>().Select(r => "0")) + ")");
+
+            if (clsListSchoolTypes.fnGetListSchoolTypes().Rows.Count == 0)
+                clsListSchoolTypes.fnInsertListSchoolTypes(1, "प्राथमिक", "Primary");
 
             Shared.SchoolId = 1;
             Shared.SansthaId = 1;
