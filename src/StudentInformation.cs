@@ -801,7 +801,7 @@ namespace ZalriRio
                     dtpBirthDate.Value = dt;
                     cbxPreviousSchool.Text = objMySqlDataReader["PreviousSchool"].ToString();
                     cbxPreviousStandard.SelectedValue = objMySqlDataReader["PreviousStandardId"].ToString();
-                    dtpAdmissionDate.Text = objMySqlDataReader["AdmissionDate"].ToString();
+                    dtpAdmissionDate.Value = Convert.ToDateTime(objMySqlDataReader["AdmissionDate"]);
                     cbxStd.SelectedValue = objMySqlDataReader["AdmissionStandard"].ToString();
                     if (objMySqlDataReader["ProgressId"].ToString() != "")
                         cbxProgress.SelectedValue = objMySqlDataReader["ProgressId"].ToString();

@@ -1237,7 +1237,7 @@ namespace ZalriRio
 
                 // The stored admission date string is parsed by the picker, so it has to be in a
                 // format the current culture accepts.
-                dtpAdmissionDate.Text = dr["AdmissionDate"].ToString();
+                dtpAdmissionDate.Value = Convert.ToDateTime(dr["AdmissionDate"]);
                 cbxStd.SelectedValue = dr["AdmissionStandard"].ToString();
                 this.txtCurrentRollNo.Text = dr["CurrentRollNo"].ToString();
                 cbxGender.SelectedValue = dr["GenderId"].ToString();
