@@ -534,7 +534,7 @@ namespace ZalriRio
                 txtAddress.Text = dr["Address"].ToString();
                 // Lookup combos are matched by their value, such as an id, not by their display
                 // text.
-                cbxNationality.SelectedValue = dr["NID"].ToString();
+                cbxNationality.SelectedValue = dr["NID"];
                 cbxCast.Text = dr["Cast"].ToString();
                 cbxBPlace.Text = dr["BPlace"].ToString();
                 // Rebuilds the birth date from the three stored parts. For example, 2010, 6, 15
@@ -544,17 +544,17 @@ namespace ZalriRio
                 cbxPreSchool.Text = dr["PreSchool"].ToString();
                 cbxPreStd.Text = dr["PreStd"].ToString();
                 dtpSEntryDate.Value = Convert.ToDateTime(dr["SEntryDate"]);
-                cbxFeeConsission.SelectedValue = dr["FeeID"].ToString();
+                cbxFeeConsission.SelectedValue = dr["FeeID"];
                 cbxStd.Text = dr["Std"].ToString();
                 // Leaving fields may be empty for students who have not left. Empty values are
                 // skipped so the cleared defaults stay in place.
                 if (dr["Progress"].ToString() != "")
                 {
-                    cbxProgress.SelectedValue = dr["Progress"].ToString();
+                    cbxProgress.SelectedValue = dr["Progress"];
                 }
                 if (dr["Conduct"].ToString() != "")
                 {
-                    cbxConduct.SelectedValue = dr["Conduct"].ToString();
+                    cbxConduct.SelectedValue = dr["Conduct"];
                 }
                 if (dr["SLeaveDate"].ToString() != "")
                 {
@@ -566,7 +566,7 @@ namespace ZalriRio
                 }
                 if (dr["LMonth"].ToString() != "")
                 {
-                    cbxLMonth.SelectedValue = dr["LMonth"].ToString();
+                    cbxLMonth.SelectedValue = dr["LMonth"];
                 }
                 if (dr["LYear"].ToString() != "")
                 {
@@ -592,7 +592,7 @@ namespace ZalriRio
                 {
                     txtFeeRecieved.Text = dr["FeeRecieved"].ToString();
                 }
-                cbxCastinShort.SelectedValue = dr["CastInShort"].ToString();
+                cbxCastinShort.SelectedValue = dr["CastInShort"];
                 cbxGender.Text = dr["Gender"].ToString();
                 SNKK = Convert.ToInt32(dr["SNKK"]);
                 chkSchoolLeave.Checked = false;

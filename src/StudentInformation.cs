@@ -754,8 +754,8 @@ namespace ZalriRio
                     SrNo = Convert.ToInt32(objMySqlDataReader["SrNo"]);
                     txtRegisterNo.Text = objMySqlDataReader["RegisterNo"].ToString();
                     txtSrNo.Text = objMySqlDataReader["StudentSrNo"].ToString();
-                    cbxCurrentStd.SelectedValue = objMySqlDataReader["CurrentStandard"].ToString();
-                    cbxCurrentDiv.SelectedValue = objMySqlDataReader["CurrentDivision"].ToString();
+                    cbxCurrentStd.SelectedValue = objMySqlDataReader["CurrentStandard"];
+                    cbxCurrentDiv.SelectedValue = objMySqlDataReader["CurrentDivision"];
                     txtCurrentRollNo.Text = objMySqlDataReader["CurrentRollNo"].ToString();
                     txtFirstName.Text = objMySqlDataReader["FirstName"].ToString();
                     txtFatherName.Text = objMySqlDataReader["FatherName"].ToString();
@@ -766,47 +766,47 @@ namespace ZalriRio
                     // Order is state, then district, then taluka. With x at 1, each assignment
                     // fires the handler that fills the next list, so the next SelectedValue only
                     // finds its item if this order is kept.
-                    cbxPAddressStateId.SelectedValue = objMySqlDataReader["PAddressStateId"].ToString();
-                    cbxPAddressDistrictId.SelectedValue = objMySqlDataReader["PAddressDistrictId"].ToString();
-                    cbxPAddressTalukaId.SelectedValue = objMySqlDataReader["PAddressTalukaId"].ToString();
+                    cbxPAddressStateId.SelectedValue = objMySqlDataReader["PAddressStateId"];
+                    cbxPAddressDistrictId.SelectedValue = objMySqlDataReader["PAddressDistrictId"];
+                    cbxPAddressTalukaId.SelectedValue = objMySqlDataReader["PAddressTalukaId"];
                     if (objMySqlDataReader["CAddress"].ToString() != "")
                         cbxCAddress.Text = objMySqlDataReader["CAddress"].ToString();
                     // Same state, district, taluka order as the permanent address, for the same
                     // reason.
-                    cbxCAddressStateId.SelectedValue = objMySqlDataReader["CAddressStateId"].ToString();
-                    cbxCAddressDistrictId.SelectedValue = objMySqlDataReader["CAddressDistrictId"].ToString();
-                    cbxCAddressTalukaId.SelectedValue = objMySqlDataReader["CAddressTalukaId"].ToString();
+                    cbxCAddressStateId.SelectedValue = objMySqlDataReader["CAddressStateId"];
+                    cbxCAddressDistrictId.SelectedValue = objMySqlDataReader["CAddressDistrictId"];
+                    cbxCAddressTalukaId.SelectedValue = objMySqlDataReader["CAddressTalukaId"];
                     
                     if (objMySqlDataReader["BirthPlace"].ToString() != "")
                         cbxBirthPlace.Text = objMySqlDataReader["BirthPlace"].ToString();
                     // Same state, district, taluka order for the birth place.
-                    cbxBirthStateId.SelectedValue = objMySqlDataReader["BirthStateId"].ToString();
-                    cbxBirthDistrictId.SelectedValue = objMySqlDataReader["BirthDistrictId"].ToString();
-                    cbxBirthTalukaId.SelectedValue = objMySqlDataReader["BirthTalukaId"].ToString();
+                    cbxBirthStateId.SelectedValue = objMySqlDataReader["BirthStateId"];
+                    cbxBirthDistrictId.SelectedValue = objMySqlDataReader["BirthDistrictId"];
+                    cbxBirthTalukaId.SelectedValue = objMySqlDataReader["BirthTalukaId"];
                     // Setting the religion fires the handler that loads castes for this religion
                     // and for whichever caste group is selected at that moment. The group's own
                     // handler loads nothing.
-                    cbxCasteReligionId.SelectedValue = objMySqlDataReader["CasteReligionId"].ToString();
-                    cbxCasteSubReligionId.SelectedValue = objMySqlDataReader["CasteSubReligionId"].ToString();
-                    cbxCasteGroupId.SelectedValue = objMySqlDataReader["CasteGroupId"].ToString();
+                    cbxCasteReligionId.SelectedValue = objMySqlDataReader["CasteReligionId"];
+                    cbxCasteSubReligionId.SelectedValue = objMySqlDataReader["CasteSubReligionId"];
+                    cbxCasteGroupId.SelectedValue = objMySqlDataReader["CasteGroupId"];
 
                     // CasteId is applied only after religion and group are set, because the caste
                     // list it selects from is loaded from those values.
                     if (cbxCasteReligionId.SelectedValue != "" && cbxCasteGroupId.SelectedValue != "")
-                        cbxCasteId.SelectedValue = objMySqlDataReader["CasteId"].ToString();
+                        cbxCasteId.SelectedValue = objMySqlDataReader["CasteId"];
                     // The birth date is rebuilt from separate day, month and year columns. A
                     // combination that is not a real date, such as day 31 in month 2, makes the
                     // DateTime constructor throw, and nothing in this method catches it.
                     dt = new DateTime(Convert.ToInt16(objMySqlDataReader["BirthYear"]), Convert.ToInt16(objMySqlDataReader["BirthMonth"]), Convert.ToInt16(objMySqlDataReader["BirthDay"]));
                     dtpBirthDate.Value = dt;
                     cbxPreviousSchool.Text = objMySqlDataReader["PreviousSchool"].ToString();
-                    cbxPreviousStandard.SelectedValue = objMySqlDataReader["PreviousStandardId"].ToString();
+                    cbxPreviousStandard.SelectedValue = objMySqlDataReader["PreviousStandardId"];
                     dtpAdmissionDate.Value = Convert.ToDateTime(objMySqlDataReader["AdmissionDate"]);
-                    cbxStd.SelectedValue = objMySqlDataReader["AdmissionStandard"].ToString();
+                    cbxStd.SelectedValue = objMySqlDataReader["AdmissionStandard"];
                     if (objMySqlDataReader["ProgressId"].ToString() != "")
-                        cbxProgress.SelectedValue = objMySqlDataReader["ProgressId"].ToString();
+                        cbxProgress.SelectedValue = objMySqlDataReader["ProgressId"];
                     if (objMySqlDataReader["ConductId"].ToString() != "")
-                        cbxConduct.SelectedValue = objMySqlDataReader["ConductId"].ToString();
+                        cbxConduct.SelectedValue = objMySqlDataReader["ConductId"];
                     if (objMySqlDataReader["LeaveDate"].ToString() != "")
                     {
                         dtpLeaveDate.Value = Convert.ToDateTime(objMySqlDataReader["LeaveDate"]);
@@ -817,7 +817,7 @@ namespace ZalriRio
                     }
                     if (objMySqlDataReader["LeaveMonth"].ToString() != "")
                     {
-                        cbxLMonth.SelectedValue = objMySqlDataReader["LeaveMonth"].ToString();
+                        cbxLMonth.SelectedValue = objMySqlDataReader["LeaveMonth"];
                     }
                     if (objMySqlDataReader["LeaveYear"].ToString() != "")
                     {
@@ -847,7 +847,7 @@ namespace ZalriRio
                     {
                         txtFeeopeningBalance.Text = objMySqlDataReader["FeeopeningBalance"].ToString();
                     }
-                    cbxGender.SelectedValue = objMySqlDataReader["GenderId"].ToString();
+                    cbxGender.SelectedValue = objMySqlDataReader["GenderId"];
                     // This reverses the SNKK encoding used on save. Any nonzero value ticks the
                     // leave box, and only 1 also ticks the name-dropped box. Example: 2 gives
                     // leave ticked, dropped unticked.

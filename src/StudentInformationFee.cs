@@ -1175,8 +1175,8 @@ namespace ZalriRio
                 SrNo = Convert.ToInt32(dr["SrNo"]);
                 txtRegisterNo.Text = dr["RegisterNo"].ToString(); 
                 txtSrNo.Text = dr["StudentSrNo"].ToString();
-                cbxCurrentStd.SelectedValue = dr["CurrentStandard"].ToString();
-                cbxCurrentDiv.SelectedValue = dr["CurrentDivision"].ToString();
+                cbxCurrentStd.SelectedValue = dr["CurrentStandard"];
+                cbxCurrentDiv.SelectedValue = dr["CurrentDivision"];
                 txtFirstName.Text = dr["FirstName"].ToString(); ;
                 txtFatherName.Text = dr["FatherName"].ToString();
                 txtLastName.Text = dr["LastName"].ToString();
@@ -1188,17 +1188,17 @@ namespace ZalriRio
                 // The order state, district, taluka matters. With x at 1, each assignment refills
                 // the next list through its handler, so a child value can be selected only after
                 // its parent is set.
-                cbxPAddressStateId.SelectedValue = dr["PAddressStateId"].ToString();
-                cbxPAddressDistrictId.SelectedValue = dr["PAddressDistrictId"].ToString();
-                cbxPAddressTalukaId.SelectedValue = dr["PAddressTalukaId"].ToString();
+                cbxPAddressStateId.SelectedValue = dr["PAddressStateId"];
+                cbxPAddressDistrictId.SelectedValue = dr["PAddressDistrictId"];
+                cbxPAddressTalukaId.SelectedValue = dr["PAddressTalukaId"];
                 if (dr["CAddress"].ToString() != "")
                 {
                     cbxCAddress.Text = dr["CAddress"].ToString();
                 }
-                cbxCAddressStateId.SelectedValue = dr["CAddressStateId"].ToString();
-                cbxCAddressDistrictId.SelectedValue = dr["CAddressDistrictId"].ToString();
-                cbxCAddressTalukaId.SelectedValue = dr["CAddressTalukaId"].ToString();
-                cbxVillageId.SelectedValue = dr["VillageId"].ToString();
+                cbxCAddressStateId.SelectedValue = dr["CAddressStateId"];
+                cbxCAddressDistrictId.SelectedValue = dr["CAddressDistrictId"];
+                cbxCAddressTalukaId.SelectedValue = dr["CAddressTalukaId"];
+                cbxVillageId.SelectedValue = dr["VillageId"];
                 this.SchoolBus = Convert.ToInt32(dr["SchoolBus"]);
                 chkSchoolBus.Checked = false;
                 // SchoolBus is read as 0 or 1. Any other value leaves the box unchecked.
@@ -1214,20 +1214,20 @@ namespace ZalriRio
                 {
                     cbxBirthPlace.Text = dr["BirthPlace"].ToString();
                 }
-                cbxBirthStateId.SelectedValue = dr["BirthStateId"].ToString();
-                cbxBirthDistrictId.SelectedValue = dr["BirthDistrictId"].ToString();
-                cbxBirthTalukaId.SelectedValue = dr["BirthTalukaId"].ToString();
+                cbxBirthStateId.SelectedValue = dr["BirthStateId"];
+                cbxBirthDistrictId.SelectedValue = dr["BirthDistrictId"];
+                cbxBirthTalukaId.SelectedValue = dr["BirthTalukaId"];
                 // Religion and group are set before the caste so their handlers have loaded the
                 // caste list for that pair. Setting CasteId afterwards reloads the sub-caste list
                 // through cbxCasteId_SelectedIndexChanged.
-                cbxCasteReligionId.SelectedValue = dr["CasteReligionId"].ToString();
-                cbxCasteSubReligionId.SelectedValue = dr["CasteSubReligionId"].ToString();
-                cbxCasteGroupId.SelectedValue = dr["CasteGroupId"].ToString();
+                cbxCasteReligionId.SelectedValue = dr["CasteReligionId"];
+                cbxCasteSubReligionId.SelectedValue = dr["CasteSubReligionId"];
+                cbxCasteGroupId.SelectedValue = dr["CasteGroupId"];
                 // The caste is selected only when religion and group both hold a value, since the
                 // caste list is built from both.
                 if (cbxCasteReligionId.SelectedValue != "" && cbxCasteGroupId.SelectedValue != "")
                 {
-                    cbxCasteId.SelectedValue = dr["CasteId"].ToString();
+                    cbxCasteId.SelectedValue = dr["CasteId"];
                 }
                 // The birth date is stored as three separate numeric columns. A combination that
                 // is not a real date, e.g. day 31 with month 2, makes the DateTime constructor
@@ -1238,9 +1238,9 @@ namespace ZalriRio
                 // The stored admission date string is parsed by the picker, so it has to be in a
                 // format the current culture accepts.
                 dtpAdmissionDate.Value = Convert.ToDateTime(dr["AdmissionDate"]);
-                cbxStd.SelectedValue = dr["AdmissionStandard"].ToString();
+                cbxStd.SelectedValue = dr["AdmissionStandard"];
                 this.txtCurrentRollNo.Text = dr["CurrentRollNo"].ToString();
-                cbxGender.SelectedValue = dr["GenderId"].ToString();
+                cbxGender.SelectedValue = dr["GenderId"];
                 // SchoolTypeId and MotherTongueId are assigned as raw column values, while the
                 // other combos receive strings.
                 cbxScoolType.SelectedValue = dr["SchoolTypeId"];
@@ -1248,7 +1248,7 @@ namespace ZalriRio
                 txtMobileNo.Text = dr["MobileNo"].ToString();
                 txtPhoneNo.Text = dr["PhoneNo"].ToString();
                 txtEmailId.Text = dr["EmailId"].ToString();
-                cbxMedium.SelectedValue = dr["MediumId"].ToString();
+                cbxMedium.SelectedValue = dr["MediumId"];
                 txtStudentId.Text = dr["StudentId"].ToString();
                 txtAdharCardNo.Text = dr["AdharCardNo"].ToString();
                 txtAPAARId.Text = dr["APAARId"].ToString();

@@ -318,26 +318,42 @@ namespace ZalriRio.Tests
         }
 
         [Fact]
-        public void StudentInformationSavesAPupilWithItsPhoto()
+        public void StudentInformationSavesAPupilWithItsPhotoAndFindsItAgain()
         {
             Session.fnStart();
             int type = fnSchoolType();
             fnBatchYear();
+            fnAddressAndCasteLists();
             StudentInformation f = new StudentInformation();
             string regNo = "";
             List<string> messages = Session.fnAnswer(() =>
             {
                 f.Show();
                 regNo = fnFillStudent(f, type, "Gauri");
+                foreach (string list in new[] { "cbxPAddressStateId", "cbxBirthStateId", "cbxCasteGroupId" })
+                    fnGet<ComboBox>(f, list).SelectedIndex = 0;
                 fnGet<PictureBox>(f, "Photo").Image = new Bitmap(40, 30);
                 fnClick(f, "btnSave");
             });
+            DataRow row = fnStudentRow(regNo, type);
+
+            // Found by its register number and updated, it keeps the lists' values it was saved with.
+            messages.AddRange(Session.fnAnswer(() =>
+            {
+                fnGet<RadioButton>(f, "rbRegisterNo").Checked = true;
+                fnGet<TextBox>(f, "txtSearchRegisterNo").Text = regNo;
+                fnGet<ComboBox>(f, "cbxSchoolTypeSearch").SelectedValue = type;
+                fnClick(f, "btnSearch");
+                fnClick(f, "btnUpdate");
+            }));
             f.Dispose();
 
-            Assert.Equal(new[] { "Student Information Saved Successfully" }, messages);
-            DataRow row = fnStudentRow(regNo, type);
+            Assert.Equal(new[] { "Student Information Saved Successfully", "Student Information Updated" }, messages);
             Assert.Equal(new object[] { "Gauri", "Asha", 12 }, new[] { row["FirstName"], row["MotherName"], row["CurrentRollNo"] });
             Assert.Equal(new Size(40, 30), TakePhoto.ImageFromByte((byte[])row["Photo"]).Size);
+            DataRow updated = fnStudentRow(regNo, type);
+            Assert.NotEqual(0, Convert.ToInt32(row["PAddressStateId"]));
+            Assert.Equal(new[] { row["PAddressStateId"], row["BirthStateId"], row["CasteGroupId"] }, new[] { updated["PAddressStateId"], updated["BirthStateId"], updated["CasteGroupId"] });
         }
 
         [Fact]
