@@ -328,6 +328,15 @@ namespace ZalriRio
         /// </summary>
         private void fnCalculateRow(DataGridViewRow row)
         {
+            fnCalculateRow(row, "colPurchaseRate", "colPurAmount", rbGSTIncluding.Checked, chkOutState.Checked);
+        }
+
+        /// <summary>
+        /// The line arithmetic itself, shared with Sales, whose grid names its rate and amount
+        /// columns otherwise.
+        /// </summary>
+        internal static void fnCalculateRow(DataGridViewRow row, string RateColumn, string AmountColumn, bool GSTIncluding, bool OutState)
+        {
             if (row.IsNewRow)
             {
                 return;
@@ -341,7 +350,7 @@ namespace ZalriRio
             double DiscountAmt = Math.Round(Quantity * BDRate * DiscountPer / 100, 2, MidpointRounding.AwayFromZero);
             double Amount = Math.Round(Quantity * PurchaseRate, 2, MidpointRounding.AwayFromZero);
             double GSTAmount;
-            if (rbGSTIncluding.Checked)
+            if (GSTIncluding)
             {
                 GSTAmount = Shared.fnGetGSTAmountIncluding(Amount, GSTRate);
             }
@@ -351,12 +360,12 @@ namespace ZalriRio
                 Amount = Amount + GSTAmount;
             }
 
-            row.Cells["colPurchaseRate"].Value = PurchaseRate;
+            row.Cells[RateColumn].Value = PurchaseRate;
             row.Cells["colDiscountAmt"].Value = DiscountAmt;
-            row.Cells["colSGST"].Value = chkOutState.Checked ? 0 : Math.Round(GSTAmount / 2, 2, MidpointRounding.AwayFromZero);
-            row.Cells["colCGST"].Value = chkOutState.Checked ? 0 : Math.Round(GSTAmount / 2, 2, MidpointRounding.AwayFromZero);
-            row.Cells["colIGST"].Value = chkOutState.Checked ? GSTAmount : 0;
-            row.Cells["colPurAmount"].Value = Math.Round(Amount, 2, MidpointRounding.AwayFromZero);
+            row.Cells["colSGST"].Value = OutState ? 0 : Math.Round(GSTAmount / 2, 2, MidpointRounding.AwayFromZero);
+            row.Cells["colCGST"].Value = OutState ? 0 : Math.Round(GSTAmount / 2, 2, MidpointRounding.AwayFromZero);
+            row.Cells["colIGST"].Value = OutState ? GSTAmount : 0;
+            row.Cells[AmountColumn].Value = Math.Round(Amount, 2, MidpointRounding.AwayFromZero);
         }
 
         private void fnCalculateAll()
@@ -545,7 +554,7 @@ namespace ZalriRio
             return true;
         }
 
-        private double fnToDouble(object value)
+        private static double fnToDouble(object value)
         {
             double result;
             double.TryParse(Convert.ToString(value), out result);

@@ -302,41 +302,11 @@ namespace ZalriRio
         }
 
         /// <summary>
-        /// Works out one line: net rate after discount, discount amount, GST split and the line
-        /// amount including GST. With "Rate Incl. GST" the GST is taken out of the amount, else it
-        /// is added to it. Out-of-state bills take the whole GST as IGST.
+        /// Works out one line as Purchase does, into this grid's rate and amount columns.
         /// </summary>
         private void fnCalculateRow(DataGridViewRow row)
         {
-            if (row.IsNewRow)
-            {
-                return;
-            }
-            double Quantity = fnToDouble(row.Cells["colQuantity"].Value);
-            double BDRate = fnToDouble(row.Cells["colBDRate"].Value);
-            double DiscountPer = fnToDouble(row.Cells["colDiscountPer"].Value);
-            double GSTRate = fnToDouble(row.Cells["colGSTRate"].Value);
-
-            double SaleRate = Math.Round(BDRate - (BDRate * DiscountPer / 100), 2, MidpointRounding.AwayFromZero);
-            double DiscountAmt = Math.Round(Quantity * BDRate * DiscountPer / 100, 2, MidpointRounding.AwayFromZero);
-            double Amount = Math.Round(Quantity * SaleRate, 2, MidpointRounding.AwayFromZero);
-            double GSTAmount;
-            if (rbGSTIncluding.Checked)
-            {
-                GSTAmount = Shared.fnGetGSTAmountIncluding(Amount, GSTRate);
-            }
-            else
-            {
-                GSTAmount = Shared.fnGetGSTAmountExcluding(Amount, GSTRate);
-                Amount = Amount + GSTAmount;
-            }
-
-            row.Cells["colSaleRate"].Value = SaleRate;
-            row.Cells["colDiscountAmt"].Value = DiscountAmt;
-            row.Cells["colSGST"].Value = chkOutState.Checked ? 0 : Math.Round(GSTAmount / 2, 2, MidpointRounding.AwayFromZero);
-            row.Cells["colCGST"].Value = chkOutState.Checked ? 0 : Math.Round(GSTAmount / 2, 2, MidpointRounding.AwayFromZero);
-            row.Cells["colIGST"].Value = chkOutState.Checked ? GSTAmount : 0;
-            row.Cells["colSalesAmount"].Value = Math.Round(Amount, 2, MidpointRounding.AwayFromZero);
+            Purchase.fnCalculateRow(row, "colSaleRate", "colSalesAmount", rbGSTIncluding.Checked, chkOutState.Checked);
         }
 
         private void fnCalculateAll()
