@@ -1379,7 +1379,7 @@ CREATE PROCEDURE `UpdateEmpSalary`(IN `pEmpId` INT,
     IN `pSchoolId` INT)
 BEGIN
     UPDATE EmpSalary SET Apr1=pApr1, Apr2=pApr2, May1=pMay1, May2=pMay2, Jun1=pJun1, Jun2=pJun2, Jul1=pJul1, Jul2=pJul2, Aug1=pAug1, Aug2=pAug2, Sep1=pSep1, Sep2=pSep2, Oct1=pOct1, Oct2=pOct2, Nov1=pNov1, Nov2=pNov2, Des1=pDes1, Des2=pDes2, Jan1=pJan1, Jan2=pJan2, Feb1=pFeb1, Feb2=pFeb2, Mar1=pMar1, Mar2=pMar2, PayType=pPayType
-    WHERE EmpId=pEmpId AND FinancialYearId=pFinancialYearId AND SchoolId=pSchoolId;
+    WHERE EmpId=pEmpId AND PayType=pPayType AND FinancialYearId=pFinancialYearId AND SchoolId=pSchoolId;
 END$$
 DELIMITER ;
 

@@ -161,8 +161,8 @@ namespace ZalriRio
         {
             EmpId = Convert.ToInt32(r["EmpId"]);
             cbxEmpId.SelectedValue = EmpId;
-            // The row to change is found by employee, year and school, so the employee stays
-            // fixed while a row is being edited.
+            // The row to change is found by employee, pay type, year and school, so the employee
+            // stays fixed while a row is being edited.
             cbxEmpId.Enabled = false;
             cbxPayType.Text = r["PayType"].ToString();
             string[] Months = { "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Des", "Jan", "Feb", "Mar" };

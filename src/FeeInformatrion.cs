@@ -412,7 +412,7 @@ namespace ZalriRio
             txtFeeRecNo.DataBindings.Add("Text", dt, "TransNo"); TransNo =Convert.ToInt32(txtFeeRecNo.Text);
             txtFeeRecNo.DataBindings.Clear();
             txtFeeRecNo.DataBindings.Add("Text", dt, "FeeRecieptNo");
-            dtpFeeDate.DataBindings.Add("Text", dt, "FeeDate");
+            dtpFeeDate.DataBindings.Add("Value", dt, "FeeDate");
             cbxStandard.DataBindings.Add("SelectedValue", dt, "StandardId");
             cbxDivision.DataBindings.Add("SelectedValue", dt, "DivisionId");
             txtRemark.DataBindings.Add("Text", dt, "Remark");

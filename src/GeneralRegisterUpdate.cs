@@ -141,20 +141,8 @@ namespace ZalriRio
                     SEntryDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells["gvColSEntryDate"].Value);
                     FeeID = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColFeeID"].Value);
                     Std = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColStd"].Value);
-                    Progress = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColProgress"].Value);
-                    Conduct = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColConduct"].Value);
-                    SLeaveDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells["gvColSLeaveDate"].Value);
-                    LStd = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLStd"].Value);
-                    LMonth = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColLMonth"].Value);
-                    LYear = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLYear"].Value);
-                    LReason = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLReason"].Value);
-
                     CurrentStandard = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColCurrentStandard"].Value);
                     CurrentDivision = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColCurrentDivision"].Value);
-                    FeeConcision = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColFeeConcision"].Value);
-                    Remark = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColRemark"].Value);
-                    FeeBalance = Convert.ToDouble(gvVouchersList.Rows[i].Cells["gvColFeeBalance"].Value);
-                    FeeRecieved = Convert.ToDouble(gvVouchersList.Rows[i].Cells["gvColFeeRecieved"].Value);
                     SNKK = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColSNKK"].Value);
                     MotherTongueId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColMotherTongueId"].Value);
 
@@ -167,10 +155,26 @@ namespace ZalriRio
                         Convert.ToInt32(cbxScoolType.SelectedValue), MotherTongueId, 
                         StudentId, AdharCardNo, APAARId, PENNo, Shared.SchoolId, DateTime.Now, Shared.LoginUserId);
 
-                    clsGeneralRegister.fnUpdateSecondPartOfGeneralRegister(SrNo, RegNo, Progress, Conduct, SLeaveDate,
-                        LStd, LMonth, LYear, LReason,
-                        FeeConcision, Remark, FeeBalance, FeeRecieved,
-                        Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId, DateTime.Now, Shared.LoginUserId);
+                    // As the register's own Save, the leaving details are written only for a
+                    // student who has left: a row with no leave date keeps them empty.
+                    if (Convert.ToString(gvVouchersList.Rows[i].Cells["gvColSLeaveDate"].Value) != "")
+                    {
+                        Progress = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColProgress"].Value);
+                        Conduct = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColConduct"].Value);
+                        SLeaveDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells["gvColSLeaveDate"].Value);
+                        LStd = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLStd"].Value);
+                        LMonth = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColLMonth"].Value);
+                        LYear = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLYear"].Value);
+                        LReason = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLReason"].Value);
+                        FeeConcision = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColFeeConcision"].Value);
+                        Remark = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColRemark"].Value);
+                        FeeBalance = Convert.ToDouble(gvVouchersList.Rows[i].Cells["gvColFeeBalance"].Value);
+                        FeeRecieved = Convert.ToDouble(gvVouchersList.Rows[i].Cells["gvColFeeRecieved"].Value);
+                        clsGeneralRegister.fnUpdateSecondPartOfGeneralRegister(SrNo, RegNo, Progress, Conduct, SLeaveDate,
+                            LStd, LMonth, LYear, LReason,
+                            FeeConcision, Remark, FeeBalance, FeeRecieved,
+                            Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId, DateTime.Now, Shared.LoginUserId);
+                    }
                 }
 
                 MessageBox.Show("General Register Updated Successfully", Shared.APPL_NAME, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

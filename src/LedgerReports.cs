@@ -568,7 +568,7 @@ namespace ZalriRio
                     {
                         // An id with no matching ledger leaves the combo selection unchanged, and
                         // any exception here is swallowed.
-                        cbxLedger.SelectedValue = txtLedgerId.Text;
+                        cbxLedger.SelectedValue = Convert.ToInt32(txtLedgerId.Text);
 
 
 

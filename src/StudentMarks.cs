@@ -359,7 +359,7 @@ namespace ZalriRio
             txtAttendence.DataBindings.Clear();
 
             txtRegisterNo.DataBindings.Add("Text", dt, "RegisterNo");
-            dtpSMDate.DataBindings.Add("Text", dt, "SMDate");
+            dtpSMDate.DataBindings.Add("Value", dt, "SMDate");
             dtpSMDate.DataBindings.Clear();
             cbxStandard.DataBindings.Add("SelectedValue", dt, "StandardId");
             cbxDivision.DataBindings.Add("SelectedValue", dt, "DivisionId");
@@ -392,7 +392,7 @@ namespace ZalriRio
                 SubjectId = Convert.ToInt32(rd["SubjectId"]);
                 GradeId = Convert.ToInt32(rd["GradeId"]);
                 SMId =  Convert.ToInt32(rd["SMId"]);
-                row = new object[] { SubjectName, MarksSecured, TestMarks, Grade,
+                row = new object[] { SubjectName, MarksSecured, TestMarks, GradeId,
                                                     SubjectId, GradeId,SMId};
                 gvMarks.Rows.Add(row);
             }

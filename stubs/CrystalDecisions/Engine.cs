@@ -35,7 +35,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public DataDefinition DataDefinition { get; private set; }
 
-        /// <summary>The data set given to SetDataSource, or null.</summary>
+        /// <summary>The tables of every data set given to SetDataSource, or null before the first.</summary>
         public DataSet DataSet { get; private set; }
 
         /// <summary>Name shown in the text and used for the print file: the class name.</summary>
@@ -65,7 +65,23 @@ namespace CrystalDecisions.CrystalReports.Engine
             {
                 throw new NotSupportedException("This stand-in takes a DataSet as data source.");
             }
-            DataSet = (DataSet)dataSource;
+            if (dataSource != null)
+            {
+                // A layout reads each table by its name, so the tables of every data set given
+                // are kept; a later table of the same name replaces the earlier one.
+                if (DataSet == null)
+                {
+                    DataSet = new DataSet();
+                }
+                foreach (DataTable table in ((DataSet)dataSource).Tables)
+                {
+                    if (DataSet.Tables.Contains(table.TableName))
+                    {
+                        DataSet.Tables.Remove(table.TableName);
+                    }
+                    DataSet.Tables.Add(table.Copy());
+                }
+            }
             OnChanged();
         }
 

@@ -237,6 +237,48 @@ namespace ZalriRio.Tests
         }
 
         [Fact]
+        public void QuotationPrintedForSupplierOneNamesSupplierOneAndAddsItsPercentage()
+        {
+            int a = fnMaterial(18);
+            Session.fnExec("Replace Into QuotationSuppliers (QSSrNo,QSName,SchoolId) Values (71,'tsD Quotation Supplier',1),(72,'tsD Quotation Supplier 2',1)");
+            int quotationNo = clsQuotation.fnGetMaxQuotationNo(Shared.SchoolId, Shared.FromDate, Shared.ToDate);
+            Assert.True(clsQuotation.fnInsertQuotations(quotationNo, Day, a, "", 5, 20, 100, Shared.SchoolId, 71, Day, 10, 72, Day, 20, Shared.SchoolId));
+            // As Quotation's Print sets them for supplier 1's copy.
+            PurchaseSalesReports.pBillNo = quotationNo;
+            PurchaseSalesReports.pQSSrNo = 1;
+            PurchaseSalesReports.pQSPrintType = 1;
+            PurchaseSalesReports.pQSPer = 10;
+            Shared.ReportType = "Quotation";
+            using (PurchaseSalesReports form = fnOpen<PurchaseSalesReports>())
+            {
+                var viewer = fnGet<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1");
+                DataRow row = Assert.IsType<Reports.Quotation1>(viewer.ReportSource).DataSet.Tables["Quotations"].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "tsD Quotation Supplier", "tsD Quotation Supplier 2" }, new[] { row["QSName1"], row["QSName2"] });
+                fnAssertRow(row, "Rate", 22, "QAmount", 110);
+            }
+        }
+
+        [Fact]
+        public void GstRegisterReportHoldsTheSalesAndThePurchasesOfThePeriod()
+        {
+            int m = fnMaterial(18);
+            DateTime day = new DateTime(2025, 8, 20);
+            clsPurchase.fnInsertPurchase(day, m, "", 2, 100, 18, 236, 18, 18, 0, 0, 0, 1, false, "G-" + m, 0, 0, day, 0, 0, 0, 100, 0, Shared.SchoolId);
+            clsSales.fnInsertSales(day, 0, m, "", 1, 150, 18, 177, 13.5, 13.5, 0, Shared.SchoolId, 0, 1, false, 0, 0, 0, 0, 150, 0, 0, Shared.SchoolId);
+            Shared.ReportType = "GSTRegister";
+            using (PurchaseSalesReports form = fnOpen<PurchaseSalesReports>())
+            {
+                fnGet<DateTimePicker>(form, "dtpTDateFrom").Value = day;
+                fnGet<DateTimePicker>(form, "dtpTDateTo").Value = day;
+                fnClick(form, "btnShow");
+                var viewer = fnGet<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1");
+                DataSet data = Assert.IsType<Reports.GSTSummary>(viewer.ReportSource).DataSet;
+                fnAssertRow(data.Tables["Sales"].Select("MaterialId=" + m).Single(), "SalesAmount", 177, "SGST", 13.5);
+                fnAssertRow(data.Tables["Purchase"].Select("MaterialId=" + m).Single(), "PurAmount", 236, "SGST", 18);
+            }
+        }
+
+        [Fact]
         public void MaterialSavesItsGstRateStockAndLedger()
         {
             int ledger = fnLedger();

@@ -242,20 +242,27 @@ namespace ZalriRio.Tests
             Session.fnStart();
             int type = fnSchoolType("Register update");
             string regNo = fnAdmit(type, "Sarika", true);
+            // A pupil still at school has no leaving details: only the first part is saved.
+            string stays = fnAdmit(type, "Kavita", false);
             GeneralRegisterUpdate f = new GeneralRegisterUpdate();
             List<string> messages = Session.fnAnswer(() =>
             {
                 f.Show();
                 fnGet<ComboBox>(f, "cbxScoolType").SelectedValue = type;
-                DataGridViewRow row = fnGet<DataGridView>(f, "gvVouchersList").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gvColRegNo"].Value.ToString() == regNo);
+                DataGridViewRow[] rows = fnGet<DataGridView>(f, "gvVouchersList").Rows.Cast<DataGridViewRow>().ToArray();
+                DataGridViewRow row = rows.Single(r => r.Cells["gvColRegNo"].Value.ToString() == regNo);
                 row.Cells["gvColFirstName"].Value = "Sarita";
+                row.Cells["gvColLReason"].Value = "Migration";
+                rows.Single(r => r.Cells["gvColRegNo"].Value.ToString() == stays).Cells["gvColFirstName"].Value = "Kavya";
                 fnClick(f, "btnUpdate");
             });
             f.Dispose();
 
             Assert.Equal(new[] { "General Register Updated Successfully" }, messages);
             DataRow saved = fnRegisterRow(regNo, type);
-            Assert.Equal(new object[] { "Sarita", "Transfer" }, new[] { saved["FirstName"], saved["LReason"] });
+            Assert.Equal(new object[] { "Sarita", "Migration" }, new[] { saved["FirstName"], saved["LReason"] });
+            saved = fnRegisterRow(stays, type);
+            Assert.Equal(new object[] { "Kavya", DBNull.Value, DBNull.Value }, new[] { saved["FirstName"], saved["SLeaveDate"], saved["Progress"] });
         }
 
         [Fact]
@@ -477,6 +484,42 @@ namespace ZalriRio.Tests
             DataRow[] saved = clsStudentMarks.fnGetStudentMarks().Select("RegisterNo=" + regNo, "SubjectId");
             Assert.Equal(new object[] { maths, 78, english, 64 }, saved.SelectMany(r => new[] { r["SubjectId"], r["MarksSecured"] }));
             Assert.All(saved, r => Assert.Equal(new object[] { standard, division, 5, 180, grade }, new[] { r["StandardId"], r["DivisionId"], r["RollNo"], r["Attendence"], r["GradeId"] }));
+        }
+
+        [Fact]
+        public void StudentMarksReopensASavedEntryFromItsListAndUpdatesIt()
+        {
+            Session.fnStart();
+            int type = fnSchoolType();
+            int standard = clsListStandard.fnGetMaxStandardId();
+            clsListStandard.fnInsertListStandard(standard, "इयत्ता " + standard, "Std " + standard, Shared.SansthaId);
+            int science = clsSubjects.fnGetMaxSubjectId();
+            clsSubjects.fnInsertSubjects(science, "विज्ञान", "Science", Shared.SansthaId);
+            clsSubjectClassLinking.fnInsertSubjectClassLinking(science, standard, Shared.SchoolId);
+            int division = clsListDivisions.fnGetMaxDivisionId();
+            clsListDivisions.fnInsertListDivisions(division, "ब", "B", Shared.SansthaId);
+            int grade = fnGrade("A2");
+            string regNo = fnEnrol(type, "Rohini", standard, division, 7);
+            DateTime day = new DateTime(2025, 10, 1);
+            int smId = clsStudentMarks.fnGetMaxSMId();
+            Assert.True(clsStudentMarks.fnInsertStudentMarks(day, Convert.ToInt32(regNo), standard, division, 7, 0, 150, science, 0, 55, grade, "", 0, Shared.SchoolId));
+            StudentMarks f = new StudentMarks();
+            List<string> messages = Session.fnAnswer(() =>
+            {
+                f.Show();
+                DataGridView list = fnGet<DataGridView>(f, "gvStudentMarks");
+                DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["Column100"].Value) == smId);
+                list.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                f.GetType().GetMethod("gvDivisionlist_CellClick_1", Member).Invoke(f, new object[] { list, new DataGridViewCellEventArgs(0, row.Index) });
+                Assert.Equal(day, fnGet<DateTimePicker>(f, "dtpSMDate").Value.Date);
+                fnGet<DataGridView>(f, "gvMarks").Rows[0].Cells["gvcolMarksSecured"].Value = 60;
+                fnClick(f, "btnUpdate");
+            });
+            f.Dispose();
+
+            Assert.Equal(new[] { "Student Marks Updated Successfully" }, messages);
+            DataRow saved = clsStudentMarks.fnGetStudentMarks().Select("SMId=" + smId).Single();
+            Assert.Equal(new object[] { 60, day, 150 }, new[] { saved["MarksSecured"], Convert.ToDateTime(saved["SMDate"]).Date, saved["Attendence"] });
         }
 
         /// <summary>
