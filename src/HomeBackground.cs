@@ -345,21 +345,21 @@ namespace ZalriRio
                                 this.btnDownloadUpdates.Visible = true;
                                 this.btnDownloadandInstallUpdates.Visible = true;
                                 llLatestVersion.Text = Shared.ProjectName + " Latest Version " + LatestVersion + " Available to Download";
+                                // CountTick2 is reset to 0 by the timer when it reaches 3600. A
+                                // balloon therefore shows here only if it is read during that
+                                // exact second. The tray balloon is shown on the UI thread too.
+                                if (CountTick2 == 3600)
+                                {
+                                    notifyIcon1.Visible = true;
+                                    notifyIcon1.ShowBalloonTip(100, Shared.ProjectName, llLatestVersion.Text + "\nClick on Download and Install Update in Home Page", ToolTipIcon.Info);
+                                }
+                                if (PageLoad == 0)
+                                {
+                                    notifyIcon1.Visible = true;
+                                    notifyIcon1.ShowBalloonTip(100, Shared.ProjectName, llLatestVersion.Text + "\nClick on Download and Install Update in Home Page", ToolTipIcon.Info);
+                                }
                             }));
                             viewStatusVersion = 0;
-                            // CountTick2 is reset to 0 by the timer when it reaches 3600. A
-                            // balloon therefore shows here only if the worker reads it during that
-                            // exact second.
-                            if (CountTick2 == 3600)
-                            {
-                                notifyIcon1.Visible = true;
-                                notifyIcon1.ShowBalloonTip(100, Shared.ProjectName, llLatestVersion.Text + "\nClick on Download and Install Update in Home Page", ToolTipIcon.Info);
-                            }
-                            if (PageLoad == 0)
-                            {
-                                notifyIcon1.Visible = true;
-                                notifyIcon1.ShowBalloonTip(100, Shared.ProjectName, llLatestVersion.Text + "\nClick on Download and Install Update in Home Page", ToolTipIcon.Info);
-                            }
                         }
                         else
                         {
@@ -371,12 +371,12 @@ namespace ZalriRio
                                 this.btnDownloadUpdates.Visible = false;
                                 this.btnDownloadandInstallUpdates.Visible = false;
                                 llLatestVersion.Text = Shared.ProjectName + " Latest Version " + LatestVersion + " is Installed\nSoftware is upto Date";
+                                if (PageLoad == 0)
+                                {
+                                    notifyIcon1.Visible = true;
+                                    notifyIcon1.ShowBalloonTip(100, Shared.ProjectName, llLatestVersion.Text, ToolTipIcon.Info);
+                                }
                             }));
-                            if (PageLoad == 0)
-                            {
-                                notifyIcon1.Visible = true;
-                                notifyIcon1.ShowBalloonTip(100, Shared.ProjectName, llLatestVersion.Text, ToolTipIcon.Info);
-                            }
                         }
 
                     }
@@ -390,12 +390,12 @@ namespace ZalriRio
                             this.btnDownloadUpdates.Visible = false;
                             this.btnDownloadandInstallUpdates.Visible = false;
                             llLatestVersion.Text = "No Internet Connection to Check\n" + Shared.ProjectName + " Latest Available Version";
+                            if (PageLoad == 0)
+                            {
+                                notifyIcon1.Visible = true;
+                                notifyIcon1.ShowBalloonTip(100, Shared.ProjectName, llLatestVersion.Text, ToolTipIcon.Info);
+                            }
                         }));
-                        if (PageLoad == 0)
-                        {
-                            notifyIcon1.Visible = true;
-                            notifyIcon1.ShowBalloonTip(100, Shared.ProjectName, llLatestVersion.Text, ToolTipIcon.Info);
-                        }
                     }
                 }
             }
