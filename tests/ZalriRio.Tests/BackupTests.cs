@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using Xunit;
@@ -21,6 +22,26 @@ namespace ZalriRio.Tests
             DataRow row = clsListReligion.fnGetListReligions().Select("ReligionId=" + id)[0];
             Assert.Equal("हिंदू", row["ReligionName"]);
             Assert.Equal("Hindu", row["ReligionNameEng"]);
+        }
+
+        [Fact]
+        public void AutomaticBackupIsWrittenIntoTheFolderTheStartSets()
+        {
+            DateTime start = DateTime.Now.AddSeconds(-2);
+            Shared.fnSetAutoBackupPath();
+            try
+            {
+                Assert.EndsWith(" Data Backup", Shared.AutoBackupPath);
+                Shared.MySQLDataBackup();
+                string file = Shared.fnGetLastAddedFilePath(Shared.AutoBackupPath, Shared.fnGetDatabase() + " Data Backup ");
+                Assert.True(File.GetLastWriteTime(file) >= start);
+                Assert.Contains("CREATE TABLE", File.ReadAllText(file));
+                File.Delete(file);
+            }
+            finally
+            {
+                Shared.AutoBackupPath = "";
+            }
         }
     }
 }
