@@ -452,16 +452,9 @@ namespace ZalriRio.Tests
         {
             Session.fnStart();
             int type = fnSchoolType();
-            int standard = clsListStandard.fnGetMaxStandardId();
-            clsListStandard.fnInsertListStandard(standard, "इयत्ता " + standard, "Std " + standard, Shared.SansthaId);
-            int maths = clsSubjects.fnGetMaxSubjectId();
-            clsSubjects.fnInsertSubjects(maths, "गणित", "Maths", Shared.SansthaId);
-            clsSubjectClassLinking.fnInsertSubjectClassLinking(maths, standard, Shared.SchoolId);
-            int english = clsSubjects.fnGetMaxSubjectId();
-            clsSubjects.fnInsertSubjects(english, "इंग्रजी", "English", Shared.SansthaId);
-            clsSubjectClassLinking.fnInsertSubjectClassLinking(english, standard, Shared.SchoolId);
-            int division = clsListDivisions.fnGetMaxDivisionId();
-            clsListDivisions.fnInsertListDivisions(division, "अ", "A", Shared.SansthaId);
+            int standard, division;
+            int[] subjects = fnStandardWithSubjects(out standard, out division, "गणित", "इंग्रजी");
+            int maths = subjects[0], english = subjects[1];
             int grade = fnGrade("A1");
             string regNo = fnEnrol(type, "Madhuri", standard, division, 5);
             StudentMarks f = new StudentMarks();
@@ -491,13 +484,8 @@ namespace ZalriRio.Tests
         {
             Session.fnStart();
             int type = fnSchoolType();
-            int standard = clsListStandard.fnGetMaxStandardId();
-            clsListStandard.fnInsertListStandard(standard, "इयत्ता " + standard, "Std " + standard, Shared.SansthaId);
-            int science = clsSubjects.fnGetMaxSubjectId();
-            clsSubjects.fnInsertSubjects(science, "विज्ञान", "Science", Shared.SansthaId);
-            clsSubjectClassLinking.fnInsertSubjectClassLinking(science, standard, Shared.SchoolId);
-            int division = clsListDivisions.fnGetMaxDivisionId();
-            clsListDivisions.fnInsertListDivisions(division, "ब", "B", Shared.SansthaId);
+            int standard, division;
+            int science = fnStandardWithSubjects(out standard, out division, "विज्ञान")[0];
             int grade = fnGrade("A2");
             string regNo = fnEnrol(type, "Rohini", standard, division, 7);
             DateTime day = new DateTime(2025, 10, 1);
@@ -535,6 +523,26 @@ namespace ZalriRio.Tests
             fnGet<TextBox>(f, "txtMotherName").Text = "Asha";
             fnGet<TextBox>(f, "txtCurrentRollNo").Text = "12";
             return fnGet<TextBox>(f, "txtRegisterNo").Text;
+        }
+
+        /// <summary>
+        /// A standard and a division of their own, with a subject of each name linked to the
+        /// standard; returns the subjects' ids.
+        /// </summary>
+        static int[] fnStandardWithSubjects(out int standard, out int division, params string[] names)
+        {
+            standard = clsListStandard.fnGetMaxStandardId();
+            clsListStandard.fnInsertListStandard(standard, "इयत्ता " + standard, "Std " + standard, Shared.SansthaId);
+            int[] subjects = new int[names.Length];
+            for (int i = 0; i < names.Length; i++)
+            {
+                subjects[i] = clsSubjects.fnGetMaxSubjectId();
+                clsSubjects.fnInsertSubjects(subjects[i], names[i], names[i], Shared.SansthaId);
+                clsSubjectClassLinking.fnInsertSubjectClassLinking(subjects[i], standard, Shared.SchoolId);
+            }
+            division = clsListDivisions.fnGetMaxDivisionId();
+            clsListDivisions.fnInsertListDivisions(division, "अ", "A", Shared.SansthaId);
+            return subjects;
         }
 
         /// <summary>
