@@ -1,4 +1,5 @@
--- ZalriRio schema, part 1: every table the SQL in src/ reads or writes.
+-- ZalriRio schema, part 1: every table the SQL in src/ reads or writes (QuotationSuppliers and
+-- SchoolYeneLedgers are views of the suppliers and ledgers).
 -- MariaDB, utf8mb4 (the data holds Marathi text). Loaded by .ci/run before 02_procedures.sql.
 -- Ids are worked out by the code (its fnGetMax* functions: max+1, per school or sanstha where
 -- they filter so) or by the Insert procedures the same way, so no key is AUTO_INCREMENT except
@@ -818,13 +819,6 @@ CREATE TABLE IF NOT EXISTS `PurchaseSaleTypes` (
   PRIMARY KEY (`PSId`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
-CREATE TABLE IF NOT EXISTS `QuotationSuppliers` (
-  `QSSrNo` INT NOT NULL,
-  `QSName` VARCHAR(255),
-  `SchoolId` INT NOT NULL,
-  PRIMARY KEY (`QSSrNo`, `SchoolId`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
-
 CREATE TABLE IF NOT EXISTS `Quotations` (
   `QuotationId` INT NOT NULL,
   `QuotationNo` INT,
@@ -960,11 +954,10 @@ CREATE TABLE IF NOT EXISTS `SchoolLicenseActivation` (
   `SESDate` VARCHAR(255)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
-CREATE TABLE IF NOT EXISTS `SchoolYeneLedgers` (
-  `LedgerId` INT NOT NULL,
-  `SansthaId` INT NOT NULL,
-  PRIMARY KEY (`LedgerId`, `SansthaId`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+-- No screen keeps a list of its own: the school receivable ledgers are the sanstha's ledgers,
+-- as Settings picks the supplier payable ledger from them.
+CREATE OR REPLACE VIEW `SchoolYeneLedgers` AS
+  SELECT `LedgerId`, `SansthaId` FROM `Ledgers`;
 
 CREATE TABLE IF NOT EXISTS `SchoolYeneOpBal` (
   `SrNo` INT NOT NULL,
@@ -1186,6 +1179,10 @@ CREATE TABLE IF NOT EXISTS `Suppliers` (
   `SchoolId` INT NOT NULL,
   PRIMARY KEY (`SupplierId`, `SchoolId`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- No screen keeps a list of its own: a quotation compares the school's suppliers.
+CREATE OR REPLACE VIEW `QuotationSuppliers` AS
+  SELECT `SupplierId` AS `QSSrNo`, `SupplierName` AS `QSName`, `SchoolId` FROM `Suppliers`;
 
 CREATE TABLE IF NOT EXISTS `TempLedgers` (
   `SrNo` INT NOT NULL,

@@ -1,10 +1,10 @@
--- ZalriRio schema, part 1: the fixed lookup lists that the code reads by id and that no screen
--- maintains, with the rows the code's ids and comparisons imply. No licence rows, users or
--- financial years are shipped; test data lives with the tests.
--- Lists the code reads but whose rows it does not imply are left empty (see the report):
--- ListNationality, ListMotherTongue, ListProgress, ListVartnuk, ListConduct, ListFee, ListCast,
--- ListCastInShort, ListCastReligion, ListGeneralRegister, GroupsSPA, TypesSPA, ExamTypes, Grades,
--- SecurityQuation.
+-- ZalriRio schema, part 4: the fixed lookup lists that the code reads by id and that no screen
+-- maintains: the rows the code's ids and comparisons imply, then the plain lists a new school
+-- picks from (exam types, grades, nationality, mother tongue, fee, caste, progress, conduct and
+-- security questions). No licence rows, users or financial years are shipped; test data lives
+-- with the tests.
+-- Left empty: ListGeneralRegister (its ids pick a school's own certificate layout, and none gives
+-- the generic one), ListCast, ListCastReligion and MaterialGroups.
 
 -- Home.Designer.cs fnUserAuthentication (types 2, 3, 4), DropDownItems.fnUserTypesExCompany (1).
 INSERT IGNORE INTO `UserTypes` (UserTypeId, UserTypeName) VALUES
@@ -237,3 +237,63 @@ INSERT IGNORE INTO `TypesSPA` (TypeSPAId, TypeSPAName, TypeSPANameEng, SrNoDisp)
 INSERT IGNORE INTO `GroupsSPA` (GroupSPAId, GroupSPAName, GroupSPANameEng, SrNoDisp) VALUES
   (1, 'इयत्ता 1 ते 5', 'Std 1 to 5', 1),
   (2, 'इयत्ता 6 ते 8', 'Std 6 to 8', 2);
+
+-- Student marks, subject passing marks and the result card each require an exam type.
+INSERT IGNORE INTO `ExamTypes` (ExamTypeId, ExamType, ExamTypeEng) VALUES
+  (1, 'प्रथम सत्र', 'First Term'),
+  (2, 'द्वितीय सत्र', 'Second Term');
+
+-- StudentMarks saves a grade in each row.
+INSERT IGNORE INTO `Grades` (GradeId, Grade) VALUES
+  (1, 'A1'),
+  (2, 'A2'),
+  (3, 'B1'),
+  (4, 'B2'),
+  (5, 'C1'),
+  (6, 'C2'),
+  (7, 'D'),
+  (8, 'E1'),
+  (9, 'E2');
+
+-- The pupil's lists of the general register, the student screens and the certificates.
+INSERT IGNORE INTO `ListNationality` (NID, Nationality, NationalityEng) VALUES
+  (1, 'भारतीय', 'Indian');
+
+INSERT IGNORE INTO `ListMotherTongue` (MotherTongueId, MotherTongue, MotherTongueEng) VALUES
+  (1, 'मराठी', 'Marathi'),
+  (2, 'हिंदी', 'Hindi'),
+  (3, 'उर्दू', 'Urdu');
+
+INSERT IGNORE INTO `ListFee` (FeeID, FeeConsission, FeeConsissionEng) VALUES
+  (1, 'पूर्ण फी', 'Full fee'),
+  (2, 'फी सवलत', 'Fee concession');
+
+INSERT IGNORE INTO `ListCastInShort` (CID, Cast) VALUES
+  (1, 'SC'),
+  (2, 'ST'),
+  (3, 'VJ'),
+  (4, 'NT'),
+  (5, 'OBC'),
+  (6, 'SBC'),
+  (7, 'OPEN');
+
+INSERT IGNORE INTO `ListProgress` (ID, Progress, ProgressEng) VALUES
+  (1, 'उत्तम', 'Excellent'),
+  (2, 'चांगली', 'Good'),
+  (3, 'समाधानकारक', 'Satisfactory');
+
+INSERT IGNORE INTO `ListVartnuk` (ID, Conduct, ConductEng) VALUES
+  (1, 'उत्तम', 'Excellent'),
+  (2, 'चांगली', 'Good'),
+  (3, 'समाधानकारक', 'Satisfactory');
+
+INSERT IGNORE INTO `ListConduct` (ConductId, ConductName, ConductNameEng) VALUES
+  (1, 'उत्तम', 'Excellent'),
+  (2, 'चांगली', 'Good'),
+  (3, 'समाधानकारक', 'Satisfactory');
+
+-- The user's security question.
+INSERT IGNORE INTO `SecurityQuation` (SecurityQuationId, SecurityQuation) VALUES
+  (1, 'What is the name of your first school?'),
+  (2, 'In which town were you born?'),
+  (3, 'What is your mother''s first name?');

@@ -1,6 +1,6 @@
 // Stand-in for the MySqlBackup.NET library, written from its callers in src/ (Shared.2017.cs);
-// not the vendor's code. Exports the command connection's database (tables with their rows, and
-// stored procedures) to a UTF-8 SQL script, and runs such a script back.
+// not the vendor's code. Exports the command connection's database (tables with their rows, views
+// and stored procedures) to a UTF-8 SQL script, and runs such a script back.
 //
 // Script format: statements end with ";" at the end of a line. A line "DELIMITER x" switches the
 // statement end to "x" (used around procedure bodies, which contain ";"). Lines starting with
@@ -45,6 +45,14 @@ namespace MySql.Data.MySqlClient
                     writer.WriteLine("DROP TABLE IF EXISTS " + Quote(table) + ";");
                     writer.WriteLine(ReadColumn("SHOW CREATE TABLE " + Quote(table), 1)[0] + ";");
                     WriteRows(writer, table);
+                }
+
+                // After the tables they select from; without its DEFINER, as for procedures below.
+                foreach (string view in ReadColumn("SHOW FULL TABLES WHERE Table_type = 'VIEW'", 0))
+                {
+                    writer.WriteLine();
+                    writer.WriteLine("DROP VIEW IF EXISTS " + Quote(view) + ";");
+                    writer.WriteLine(Regex.Replace(ReadColumn("SHOW CREATE VIEW " + Quote(view), 1)[0], @"\sDEFINER\s*=\s*\S+", "") + ";");
                 }
 
                 command.Parameters.Clear();

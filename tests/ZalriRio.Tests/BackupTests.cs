@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ZalriRio.Tests
@@ -17,11 +18,16 @@ namespace ZalriRio.Tests
 
             Shared.MySQLDataBackup(path, 0);
             Assert.True(clsListReligion.fnUpdateListReligions(id, "changed", "changed"));
+            Session.fnExec("Drop View SchoolYeneLedgers");
             Shared.MySQLDataImport(path, 0);
 
             DataRow row = clsListReligion.fnGetListReligions().Select("ReligionId=" + id)[0];
             Assert.Equal("हिंदू", row["ReligionName"]);
             Assert.Equal("Hindu", row["ReligionNameEng"]);
+            // The backup brings back the views too: the school receivable ledgers list each ledger.
+            ComboBox ledgers = new ComboBox();
+            DropDownItems.fnSchoolYeneLedgers(ledgers, 1);
+            Assert.Equal(1 + Convert.ToInt32(MySQL_Helper.ExecuteScalar(CommandType.Text, "Select Count(*) From Ledgers Where SansthaId=1")), ((DataTable)ledgers.DataSource).Rows.Count);
         }
 
         [Fact]

@@ -168,7 +168,7 @@ namespace ZalriRio.Tests
         {
             int standard = fnStandard();
             int subject = fnSubject();
-            int exam = fnExamType();
+            int exam = 1; // the first term, which db/ ships
             using (SubjectPassingMarks f = fnOpen<SubjectPassingMarks>())
             {
                 fnPick(f, "cbxStandardId", standard);
@@ -250,7 +250,7 @@ namespace ZalriRio.Tests
         public void PassingMarksPickedInTheGridKeepTheirGradeSettingOnUpdate()
         {
             int spm = clsSubjectPassingMarks.fnGetMaxSPMId();
-            Assert.True(clsSubjectPassingMarks.fnInsertSubjectPassingMarks(new DateTime(2025, 6, 15), fnSubject(), fnStandard(), 100, 35, 20, 7, true, 0, 0, fnExamType(), 1));
+            Assert.True(clsSubjectPassingMarks.fnInsertSubjectPassingMarks(new DateTime(2025, 6, 15), fnSubject(), fnStandard(), 100, 35, 20, 7, true, 0, 0, 1, 1));
             using (SubjectPassingMarks f = fnOpen<SubjectPassingMarks>())
             {
                 fnPickRow(f, "gvSubjectPassingMarks", "SPMId", spm);
@@ -355,13 +355,6 @@ namespace ZalriRio.Tests
             int id = clsSubjects.fnGetMaxSubjectId();
             Assert.True(clsSubjects.fnInsertSubjects(id, "विषय", "Subject", 1));
             return id;
-        }
-
-        // No screen keeps the exam types.
-        static int fnExamType()
-        {
-            Session.fnExec("Insert Ignore Into ExamTypes (ExamTypeId,ExamType,ExamTypeEng) Values (1,'वार्षिक','Annual')");
-            return 1;
         }
     }
 }

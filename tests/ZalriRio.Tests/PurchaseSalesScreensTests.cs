@@ -133,7 +133,7 @@ namespace ZalriRio.Tests
         [Fact]
         public void SalesBillSavesItsLineAndPostsTheSaleLedgers()
         {
-            int a = fnMaterial(18), schoolLedger = fnSchoolYeneLedger();
+            int a = fnMaterial(18), schoolLedger = fnLedger();
             int billNo = clsSales.fnGetMaxBillNo(Shared.SchoolId, Shared.FromDate, Shared.ToDate);
             using (Sales form = fnOpen<Sales>())
             {
@@ -220,29 +220,27 @@ namespace ZalriRio.Tests
         [Fact]
         public void QuotationSavesItsLinesWithTheSuppliersPercentages()
         {
-            int a = fnMaterial(18);
-            Session.fnExec("Replace Into QuotationSuppliers (QSSrNo,QSName,SchoolId) Values (71,'tsD Quotation Supplier',1)");
+            int a = fnMaterial(18), supplier = fnSupplier();
             int quotationNo = clsQuotation.fnGetMaxQuotationNo(Shared.SchoolId, Shared.FromDate, Shared.ToDate);
             using (Quotation form = fnOpen<Quotation>())
             {
                 fnGet<DateTimePicker>(form, "dtpQuotationDate").Value = Day;
                 fnGet<ComboBox>(form, "cbxSalesSchoolId").SelectedValue = Shared.SchoolId;
-                fnGet<ComboBox>(form, "cbxQSSrNo1").SelectedValue = 71;
+                fnGet<ComboBox>(form, "cbxQSSrNo1").SelectedValue = supplier;
                 fnGet<TextBox>(form, "txtQSPer1").Text = "10";
                 fnAddLine(form, "gvQuotation", a, "colQuantity", 5, "colRate", 20.5);
                 Assert.Contains("Quotation No " + quotationNo + " Saved Successfully", fnClick(form, "btnSave"));
             }
             DataTable rows = clsQuotation.fnGetQuotationList(quotationNo, Shared.FromDate, Shared.ToDate);
-            fnAssertRow(rows.Rows[0], "MaterialId", a, "QAmount", 102.5, "SalesSchoolId", Shared.SchoolId, "QSSrNo1", 71, "QSPer1", 10, "QSPer2", 0);
+            fnAssertRow(rows.Rows[0], "MaterialId", a, "QAmount", 102.5, "SalesSchoolId", Shared.SchoolId, "QSSrNo1", supplier, "QSPer1", 10, "QSPer2", 0);
         }
 
         [Fact]
         public void QuotationPrintedForSupplierOneNamesSupplierOneAndAddsItsPercentage()
         {
-            int a = fnMaterial(18);
-            Session.fnExec("Replace Into QuotationSuppliers (QSSrNo,QSName,SchoolId) Values (71,'tsD Quotation Supplier',1),(72,'tsD Quotation Supplier 2',1)");
+            int a = fnMaterial(18), first = fnSupplier(), second = fnSupplier();
             int quotationNo = clsQuotation.fnGetMaxQuotationNo(Shared.SchoolId, Shared.FromDate, Shared.ToDate);
-            Assert.True(clsQuotation.fnInsertQuotations(quotationNo, Day, a, "", 5, 20, 100, Shared.SchoolId, 71, Day, 10, 72, Day, 20, Shared.SchoolId));
+            Assert.True(clsQuotation.fnInsertQuotations(quotationNo, Day, a, "", 5, 20, 100, Shared.SchoolId, first, Day, 10, second, Day, 20, Shared.SchoolId));
             // As Quotation's Print sets them for supplier 1's copy.
             PurchaseSalesReports.pBillNo = quotationNo;
             PurchaseSalesReports.pQSSrNo = 1;
@@ -253,7 +251,7 @@ namespace ZalriRio.Tests
             {
                 var viewer = fnGet<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1");
                 DataRow row = Assert.IsType<Reports.Quotation1>(viewer.ReportSource).DataSet.Tables["Quotations"].Rows.Cast<DataRow>().Single();
-                Assert.Equal(new object[] { "tsD Quotation Supplier", "tsD Quotation Supplier 2" }, new[] { row["QSName1"], row["QSName2"] });
+                Assert.Equal(new object[] { "tsD Supplier " + first, "tsD Supplier " + second }, new[] { row["QSName1"], row["QSName2"] });
                 fnAssertRow(row, "Rate", 22, "QAmount", 110);
             }
         }
@@ -358,7 +356,7 @@ namespace ZalriRio.Tests
         [Fact]
         public void SchoolOpeningBalanceIsSavedForItsLedgerAndSchool()
         {
-            int ledger = fnSchoolYeneLedger();
+            int ledger = fnLedger();
             using (SchoolYeneOpBal form = fnOpen<SchoolYeneOpBal>())
             {
                 fnGet<ComboBox>(form, "cbxLedgerId").SelectedValue = ledger;
@@ -390,7 +388,7 @@ namespace ZalriRio.Tests
         [Fact]
         public void EachMasterRefusesADuplicate()
         {
-            int a = fnMaterial(18), ledger = fnSchoolYeneLedger();
+            int a = fnMaterial(18), ledger = fnLedger();
             string material = "tsD Material " + a;
             string supplier = "tsD Supplier " + fnSupplier();
             clsPurchaseSalesRate.fnInsertPurchaseSaleRate(Day, a, 10, 2, Shared.SchoolId);
@@ -575,13 +573,6 @@ namespace ZalriRio.Tests
         {
             int id = clsLedgers.fnGetMaxLedgerId(Shared.SansthaId);
             clsLedgers.fnInsertLedgers(id, id, "tsD Ledger " + id, "tsD Ledger " + id, 1, 1, 0, false, 1, false, 0, id, Shared.SansthaId);
-            return id;
-        }
-
-        static int fnSchoolYeneLedger()
-        {
-            int id = fnLedger();
-            Session.fnExec("Insert Into SchoolYeneLedgers (LedgerId,SansthaId) Values (" + id + ",1)");
             return id;
         }
 

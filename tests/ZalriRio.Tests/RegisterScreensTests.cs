@@ -455,13 +455,14 @@ namespace ZalriRio.Tests
             int standard, division;
             int[] subjects = fnStandardWithSubjects(out standard, out division, "गणित", "इंग्रजी");
             int maths = subjects[0], english = subjects[1];
-            int grade = fnGrade("A1");
+            int grade = clsStudentMarks.fnGetGradeId("A1");
             string regNo = fnEnrol(type, "Madhuri", standard, division, 5);
             StudentMarks f = new StudentMarks();
             List<string> messages = Session.fnAnswer(() =>
             {
                 f.Show();
                 fnGet<ComboBox>(f, "cbxStudentName").SelectedValue = Convert.ToInt32(regNo);
+                fnGet<ComboBox>(f, "cbxExamType").SelectedValue = 1;
                 DataGridView marks = fnGet<DataGridView>(f, "gvMarks");
                 Assert.Equal(new[] { "गणित", "इंग्रजी" }, marks.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["gvcolSubjectName"].Value));
                 marks.Rows[0].Cells["gvcolMarksSecured"].Value = 78;
@@ -476,7 +477,8 @@ namespace ZalriRio.Tests
             Assert.Equal(new[] { "Student Marks Saved Successfully" }, messages);
             DataRow[] saved = clsStudentMarks.fnGetStudentMarks().Select("RegisterNo=" + regNo, "SubjectId");
             Assert.Equal(new object[] { maths, 78, english, 64 }, saved.SelectMany(r => new[] { r["SubjectId"], r["MarksSecured"] }));
-            Assert.All(saved, r => Assert.Equal(new object[] { standard, division, 5, 180, grade }, new[] { r["StandardId"], r["DivisionId"], r["RollNo"], r["Attendence"], r["GradeId"] }));
+            // The first exam type and grade that db/ ships.
+            Assert.All(saved, r => Assert.Equal(new object[] { standard, division, 5, 180, 1, 1 }, new[] { r["StandardId"], r["DivisionId"], r["RollNo"], r["Attendence"], r["ExamTypeId"], r["GradeId"] }));
         }
 
         [Fact]
@@ -486,7 +488,7 @@ namespace ZalriRio.Tests
             int type = fnSchoolType();
             int standard, division;
             int science = fnStandardWithSubjects(out standard, out division, "विज्ञान")[0];
-            int grade = fnGrade("A2");
+            int grade = clsStudentMarks.fnGetGradeId("A2");
             string regNo = fnEnrol(type, "Rohini", standard, division, 7);
             DateTime day = new DateTime(2025, 10, 1);
             int smId = clsStudentMarks.fnGetMaxSMId();
@@ -543,17 +545,6 @@ namespace ZalriRio.Tests
             division = clsListDivisions.fnGetMaxDivisionId();
             clsListDivisions.fnInsertListDivisions(division, "अ", "A", Shared.SansthaId);
             return subjects;
-        }
-
-        /// <summary>
-        /// The id of a grade of that name; the grade list has no screen of its own, so a missing
-        /// grade is added by SQL.
-        /// </summary>
-        static int fnGrade(string name)
-        {
-            if (clsStudentMarks.fnGetGradeId(name) == 0)
-                Session.fnExec("Insert Into Grades (GradeId,Grade) Select IFNULL(Max(GradeId),0)+1,@Grade From Grades", new MySql.Data.MySqlClient.MySqlParameter("@Grade", name));
-            return clsStudentMarks.fnGetGradeId(name);
         }
 
         /// <summary>
