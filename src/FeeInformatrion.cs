@@ -183,6 +183,10 @@ namespace ZalriRio
                             }
                             #endregion
                         }
+                        else if (SrNo > 0)
+                        {
+                            clsFeeInformation.fnDeleteFeeInformation(SrNo, Shared.SchoolId);
+                        }
                     }
                     if (FeeAmountAll > 0)
                     {
@@ -404,6 +408,7 @@ namespace ZalriRio
         private void fnBind()
         {
             x = 0;
+            dt = (DataTable)gvFeeInfo.DataSource;
             // txtFeeRecNo is bound briefly to SrNo and then to TransNo only to read those columns
             // of the current row. The binding is cleared each time before reusing the box for
             // FeeRecieptNo.
@@ -517,7 +522,7 @@ namespace ZalriRio
                 }
             }
             catch (Exception)
-            { }
+            { x = 1; }
         }
 
         private void cbxFeeGroupId_SelectedIndexChanged(object sender, EventArgs e)
