@@ -200,7 +200,7 @@ namespace ZalriRio
                 // The picker uses the Short format, so its text is parsed back with the current
                 // culture's date settings.
                 GeneralRegisterReport.LCDate = Convert.ToDateTime(dtpLCDate.Text);
-                GeneralRegisterReport.JavakNo = "";
+                GeneralRegisterReport.JavakNo = txtJavakNo.Text;
                 GeneralRegisterReport.SRegNo = txtSRegNo.Text;
                 GeneralRegisterReport.NirgamCertificate = chkNirgamCertificate.Checked;
                 GeneralRegisterReport.Medium = cbxMedium.Text;
