@@ -1519,7 +1519,14 @@ namespace ZalriRio
                     // printed copy matches the preview.
                     if (Settings.SrNoGR == 27 || Settings.SrNoGR == 5)
                     {
-                        rpt.SetParameterValue(myField.Name, myField.CurrentValues, "LC");
+                        if (Settings.SrNoGR == 5 && Settings.DispSansthaLC && Settings.LanguageIdGeneralRegister != 2 && GRSubId == 2 && myField.Name == "SchoolAddress")
+                        {
+                            rpt.SetParameterValue(myField.Name, "मु. नमुना नगर " + Shared.SchoolAddress, "LC");
+                        }
+                        else
+                        {
+                            rpt.SetParameterValue(myField.Name, myField.CurrentValues, "LC");
+                        }
                     }
                 }
 
