@@ -686,12 +686,12 @@ namespace ZalriRio
             this.StudentListByGenderMenuItem});
             resources.ApplyResources(this.StudentListMenuItem, "StudentListMenuItem");
             this.StudentListMenuItem.Name = "StudentListMenuItem";
-            this.StudentListMenuItem.Click += new System.EventHandler(this.StudentListByStdMenuItem_Click);
             // 
             // StudentListByStdMenuItem
             // 
             this.StudentListByStdMenuItem.Name = "StudentListByStdMenuItem";
             resources.ApplyResources(this.StudentListByStdMenuItem, "StudentListByStdMenuItem");
+            this.StudentListByStdMenuItem.Click += new System.EventHandler(this.StudentListByStdMenuItem_Click);
             // 
             // StudentListByStdDivMenuItem
             // 
