@@ -467,10 +467,10 @@ namespace ZalriRio
                 }
             }
 
-            // Show does not wait, so fnFY and the reselect below run while FinancialYearCreater is
-            // still open, before anything is entered in it.
+            // ShowDialog waits, so fnFY and the reselect below run only after FinancialYearCreater
+            // has closed.
             FinancialYearCreater financialYearCreater = new FinancialYearCreater();
-            financialYearCreater.Show();
+            financialYearCreater.ShowDialog();
 
             fnFY();
             tscbxFY.SelectedItem = Shared.FinancialYear;
@@ -488,7 +488,7 @@ namespace ZalriRio
 
             // Same steps as FinancialYearCreaterMenuItem_Click, with the same ordering.
             FinancialYearCreater financialYearCreater = new FinancialYearCreater();
-            financialYearCreater.Show();
+            financialYearCreater.ShowDialog();
 
             fnFY();
             tscbxFY.SelectedItem = Shared.FinancialYear;
