@@ -5,6 +5,8 @@ namespace ZalriRio
 {
     public partial class LCDetails : Krypton.Toolkit.KryptonForm
     {
+        private string strClassBeforePromotion;
+
         public LCDetails()
         {
             InitializeComponent();
@@ -44,6 +46,7 @@ namespace ZalriRio
                     label5.Visible = true;
                     label6.Visible = true;
                     label8.Visible = true;
+                    strClassBeforePromotion = GeneralRegisterReport.ClassP;
                     fnSetClassP();
                     // Set after fnSetClassP so the default text names the class being promoted to.
                     txtResult.Text = "Passed and Promoted to Class " + GeneralRegisterReport.ClassP + " for the Academic year " + GeneralRegisterReport.AcademicYear;
@@ -217,7 +220,7 @@ namespace ZalriRio
             // Index 1 selects the detained wording. Any other index selects the passed wording.
             if (cbxResultYN.SelectedIndex == 1)
             {
-                txtResult.Text = "Detained in Class " + GeneralRegisterReport.ClassP + " for the Academic year " + GeneralRegisterReport.AcademicYear;
+                txtResult.Text = "Detained in Class " + (strClassBeforePromotion ?? GeneralRegisterReport.ClassP) + " for the Academic year " + GeneralRegisterReport.AcademicYear;
             }
             else
             {
