@@ -119,7 +119,7 @@ namespace ZalriRio
                     // On insert, both the id and the serial number come from the database maxima.
                     // Whatever txtLedgerSrNo shows is not used here.
                     this.LedgerId = clsLedgers.fnGetMaxLedgerId(Shared.SansthaId);
-                    clsLedgers.fnInsertLedgers(this.LedgerId, clsLedgers.fnGetMaxLedgerSrNo(Shared.SansthaId), this.txtLedgerName.Text, this.txtLedgerNameEng.Text, Convert.ToInt32(this.cbxPercentageType.SelectedValue), Convert.ToInt32(this.cbxStatementNo.SelectedValue), Convert.ToInt32(this.cbxLedgerGroup.SelectedValue), this.chkPersonalAc.Checked, Convert.ToInt32(this.cbxIEBSGroupName.SelectedValue), this.chkDispSeprateIE.Checked, Convert.ToInt32(this.txtDepreciationPercentage.Text), Convert.ToInt32(this.txtSrNoForDisp.Text), Shared.SansthaId);
+                    clsLedgers.fnInsertLedgers(this.LedgerId, clsLedgers.fnGetMaxLedgerSrNo(Shared.SansthaId), this.txtLedgerName.Text, this.txtLedgerNameEng.Text, Convert.ToInt32(this.cbxPercentageType.SelectedValue), Convert.ToInt32(this.cbxStatementNo.SelectedValue), Convert.ToInt32(this.cbxLedgerGroup.SelectedValue), this.chkPersonalAc.Checked, Convert.ToInt32(this.cbxIEBSGroupName.SelectedValue), this.chkDispSeprateIE.Checked, Convert.ToDouble(this.txtDepreciationPercentage.Text), Convert.ToInt32(this.txtSrNoForDisp.Text), Shared.SansthaId);
                     // Must run before fnNewLedger, because fnClear resets this.LedgerId to 0.
                     this.fnInsertLedgerOpBal(this.LedgerId);
                     this.fnNewLedger();
@@ -156,7 +156,7 @@ namespace ZalriRio
                 {
                     // Relies on this.LedgerId set by fnBind. Update is enabled only after a row
                     // has been bound.
-                    clsLedgers.fnUpdateLedgers(this.LedgerId, Convert.ToInt32(this.txtLedgerSrNo.Text), this.txtLedgerName.Text, this.txtLedgerNameEng.Text, Convert.ToInt32(this.cbxPercentageType.SelectedValue), Convert.ToInt32(this.cbxStatementNo.SelectedValue), Convert.ToInt32(this.cbxLedgerGroup.SelectedValue), this.chkPersonalAc.Checked, Convert.ToInt32(this.cbxIEBSGroupName.SelectedValue), this.chkDispSeprateIE.Checked, Convert.ToInt32(this.txtDepreciationPercentage.Text), Convert.ToInt32(this.txtSrNoForDisp.Text), Shared.SansthaId);
+                    clsLedgers.fnUpdateLedgers(this.LedgerId, Convert.ToInt32(this.txtLedgerSrNo.Text), this.txtLedgerName.Text, this.txtLedgerNameEng.Text, Convert.ToInt32(this.cbxPercentageType.SelectedValue), Convert.ToInt32(this.cbxStatementNo.SelectedValue), Convert.ToInt32(this.cbxLedgerGroup.SelectedValue), this.chkPersonalAc.Checked, Convert.ToInt32(this.cbxIEBSGroupName.SelectedValue), this.chkDispSeprateIE.Checked, Convert.ToDouble(this.txtDepreciationPercentage.Text), Convert.ToInt32(this.txtSrNoForDisp.Text), Shared.SansthaId);
                     this.fnNewLedger();
                     int num = (int)MessageBox.Show("Ledger Updated Successfully", Shared.APPL_NAME, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
