@@ -104,8 +104,7 @@ namespace ZalriRio
         {
             if (MessageBox.Show("Do You Want To " + (ClosedYN == 1 ? "Close" : "Open") + " All Financial Years?", Shared.APPL_NAME, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
-            // fnUpdateFinancialYearClosedAll is true only when exactly one row changed, so the
-            // refilled grid shows the outcome instead of a message.
+            // The refilled grid shows the outcome instead of a message.
             Shared.fnUpdateFinancialYearClosedAll(0, ClosedYN);
             fnRefresh();
         }

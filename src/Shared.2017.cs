@@ -311,7 +311,7 @@ namespace ZalriRio
                 {
                     nofrow = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update FinancialYears Set YearClosed=" + ClosedYN.ToString() + " Where SansthaId=" + SansthaId.ToString());
                 }
-                if (nofrow == 1)
+                if (nofrow >= 1)
                     return true;
                 else
                     return false;
