@@ -291,7 +291,10 @@ namespace ZalriRio
 			if(x==1)
 			{
 				BirthStateId=Convert.ToInt32(gvVouchersList.Rows[e.RowIndex].Cells[gvColBirthStateId.Name].Value);
-				DropDownItems.fnReadDistrictsEng(gvColBirthDistrictId,BirthStateId);
+				if(Settings.LanguageIdGeneralRegister==2)
+					DropDownItems.fnReadDistrictsEng(gvColBirthDistrictId,BirthStateId);
+				else
+					DropDownItems.fnReadDistricts(gvColBirthDistrictId,BirthStateId);
 			}
 		}
 		/// <summary>
