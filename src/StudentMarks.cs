@@ -225,16 +225,16 @@ namespace ZalriRio
                 {
                     if (txtRegisterNo.Text != "")
                     {
-                        // x stays 0 through fnReadData, and fnReadData returns at once when x is
-                        // 0. Typing a register number therefore selects the name without loading
-                        // the class or the subject rows.
+                        // x is 0 only while the name is selected and is back at 1 before
+                        // fnReadData, so typing a register number also loads the class and the
+                        // subject rows.
                         x = 0;
                         // A register number with no matching student leaves the name selection as
-                        // it was. Non-numeric text throws here, and the empty catch hides the
-                        // error.
+                        // it was. Non-numeric text throws here, and the catch hides the error
+                        // and sets x back to 1.
                         cbxStudentName.SelectedValue = Convert.ToInt32(txtRegisterNo.Text);
-                        fnReadData();
                         x = 1;
+                        fnReadData();
                     }
                     else
                     {
@@ -246,6 +246,7 @@ namespace ZalriRio
             }
             catch (Exception)
             {
+                x = 1;
             }
         }
 
@@ -382,7 +383,7 @@ namespace ZalriRio
             // btnUpdate_Click uses that SMId to choose update over insert.
             rd = MySQL_Helper.ExecuteReader(CommandType.Text, "Select StudentMarks.SMId, StudentMarks.SubjectId,StudentMarks.GradeId,StudentMarks.MarksSecured,StudentMarks.TestMarks,Subjects.SubjectName,Grades.Grade From StudentMarks" +
                                                                " left outer join Subjects on StudentMarks.SubjectId=Subjects.SubjectId left outer join Grades on StudentMarks.GradeId=Grades.GradeId" +
-                                                               " Where RegisterNo=" + (Convert.ToInt32(txtRegisterNo.Text)).ToString() + " and SchoolId = " + Shared.SchoolId.ToString() + " ORDER BY SMId");
+                                                               " Where RegisterNo=" + (Convert.ToInt32(txtRegisterNo.Text)).ToString() + " and ExamTypeId=" + Convert.ToInt32(cbxExamType.SelectedValue).ToString() + " and SchoolId = " + Shared.SchoolId.ToString() + " ORDER BY SMId");
             while (rd.Read())
             {
                 SubjectName = Convert.ToString(rd["SubjectName"]);
@@ -404,7 +405,7 @@ namespace ZalriRio
                                                             " left outer join Subjects on SubjectClassLinking.SubjectId=Subjects.SubjectId " +
                                                             " Where StandardId=@StandardId" +
                                                             " and SubjectClassLinking.SubjectId NOT IN (Select SubjectId from StudentMarks " +
-                                                            " Where StandardId=" + Convert.ToInt32(cbxStandard.SelectedValue).ToString() + " and SchoolId = " + Shared.SchoolId.ToString() + ");",
+                                                            " Where RegisterNo=" + Convert.ToInt32(txtRegisterNo.Text).ToString() + " and ExamTypeId=" + Convert.ToInt32(cbxExamType.SelectedValue).ToString() + " and StandardId=" + Convert.ToInt32(cbxStandard.SelectedValue).ToString() + " and SchoolId = " + Shared.SchoolId.ToString() + ");",
                                                             new MySqlParameter[] { new MySqlParameter("@StandardId", cbxStandard.SelectedValue.ToString()) });
             while (rd.Read())
             {
