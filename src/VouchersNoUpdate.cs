@@ -72,14 +72,14 @@ namespace ZalriRio
                 // dt is only used for the total shown in the progress label. Its query matches the
                 // reader's query, so the total counts the same grouped rows.
                 dt = MySQL_Helper.GetDataSet(CommandType.Text, @"SELECT TransTypeId,TransNo from CurrentTrans Where RojkirdId=" + pRojkird.ToString()
-                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By Tdate,TransTypeId,TransNo ORDER BY Tdate,TransTypeId,TransNo",
+                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By TransTypeId,TransNo ORDER BY MIN(Tdate),TransTypeId,TransNo",
                   "TransNos", new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate)).Tables[0];
 
-                // The rows are ordered by date, then type, then number, so new numbers follow
-                // voucher dates. In this mode one counter runs across all types, so each type does
-                // not restart at 1.
+                // The rows are ordered by each voucher's earliest date, then type, then number, so
+                // new numbers follow voucher dates. In this mode one counter runs across all types,
+                // so each type does not restart at 1.
                 MySqlDataReader dr = MySQL_Helper.ExecuteReader(CommandType.Text, @"SELECT TransTypeId,TransNo from CurrentTrans Where RojkirdId=" + pRojkird.ToString()
-                            + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By Tdate,TransTypeId,TransNo ORDER BY Tdate,TransTypeId,TransNo",
+                            + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By TransTypeId,TransNo ORDER BY MIN(Tdate),TransTypeId,TransNo",
                             new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate));
                 while (dr.Read())
                 {
@@ -96,6 +96,7 @@ namespace ZalriRio
                     tempOldTransNo = OldTransNo;
                     tempOldTransTypeId = OldTransTypeId;
                 }
+                dr.Close();
 
                 // CurrCount is always 0 here, so the second pass starts again at 1. It re-reads
                 // the vouchers, which now carry 10001, 10002 and so on, in the same date order.
@@ -105,7 +106,7 @@ namespace ZalriRio
                 tempOldTransTypeId = 0;
 
                 MySqlDataReader dr1 = MySQL_Helper.ExecuteReader(CommandType.Text, @"SELECT TransTypeId,TransNo from CurrentTrans Where RojkirdId=" + pRojkird.ToString()
-                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By Tdate,TransTypeId,TransNo ORDER BY Tdate,TransTypeId,TransNo",
+                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By TransTypeId,TransNo ORDER BY MIN(Tdate),TransTypeId,TransNo",
                     new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate));
                 while (dr1.Read())
                 {
@@ -120,24 +121,24 @@ namespace ZalriRio
                     tempOldTransNo = OldTransNo;
                     tempOldTransTypeId = OldTransTypeId;
                 }
+                dr1.Close();
             }
             else
             {
-                // Grouping by date and number gives one row per date for each voucher number. A
-                // voucher dated on two days therefore appears twice, next to each other.
+                // Grouping by number gives one row for each voucher number, ordered by the
+                // voucher's earliest date.
                 dt = MySQL_Helper.GetDataSet(CommandType.Text, @"SELECT TransNo from CurrentTrans Where TransTypeId=" + pVouvcharType.ToString() + "  and RojkirdId=" + pRojkird.ToString()
-                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By Tdate,TransNo ORDER BY Tdate,TransNo",
+                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By TransNo ORDER BY MIN(Tdate),TransNo",
                   "TransNos", new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate)).Tables[0];
 
                 MySqlDataReader dr = MySQL_Helper.ExecuteReader(CommandType.Text, @"SELECT TransNo from CurrentTrans Where TransTypeId=" + pVouvcharType.ToString() + " and RojkirdId=" + pRojkird.ToString()
-                            + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By Tdate,TransNo ORDER BY Tdate,TransNo",
+                            + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By TransNo ORDER BY MIN(Tdate),TransNo",
                             new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate));
                 while (dr.Read())
                 {
                     OldTransNo = Convert.ToInt32(dr["TransNo"]);
-                    // This skips the repeated row of a voucher that spans two dates, so that
-                    // voucher gets only one new number. The check works only because equal numbers
-                    // sort next to each other within the date order.
+                    // The grouping already gives each voucher one row, so this check only skips
+                    // a repeated number should one appear next to itself.
                     if (tempOldTransNo != OldTransNo)
                     {
                         Count++;
@@ -147,6 +148,7 @@ namespace ZalriRio
                     }
                     tempOldTransNo = OldTransNo;
                 }
+                dr.Close();
 
                 // The second pass follows the same steps as the all-types branch, mapping 10001,
                 // 10002 and so on back to 1, 2 and so on.
@@ -154,7 +156,7 @@ namespace ZalriRio
                 tempOldTransNo = 0;
 
                 MySqlDataReader dr1 = MySQL_Helper.ExecuteReader(CommandType.Text, @"SELECT TransNo from CurrentTrans Where TransTypeId=" + pVouvcharType.ToString() + " and RojkirdId=" + pRojkird.ToString()
-                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By Tdate,TransNo ORDER BY Tdate,TransNo",
+                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString() + " Group By TransNo ORDER BY MIN(Tdate),TransNo",
                     new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate));
                 while (dr1.Read())
                 {
@@ -168,14 +170,14 @@ namespace ZalriRio
                     }
                     tempOldTransNo = OldTransNo;
                 }
+                dr1.Close();
             }
         }
 
         /// <summary>
         /// This renumbers every row of one voucher: all rows with that number, type and cashbook in
-        /// the current period for this school. It returns true only when exactly one row changed,
-        /// so a voucher with several rows reports false. Any exception also yields false instead of
-        /// being thrown.
+        /// the current period for this school. It returns true when at least one row changed. Any
+        /// exception yields false instead of being thrown.
         /// </summary>
         public static Boolean fnUpdateVoucherNo(int oldtransNo, int newtransno, int transtype, int rojkird)
         {
@@ -186,7 +188,7 @@ namespace ZalriRio
                     + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString()
                     , new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate));
 
-                if (x == 1)
+                if (x >= 1)
                     return true;
                 else
                     return false;
