@@ -31,9 +31,9 @@ namespace ZalriRio
         {
             try
             {
-                // The row is found by link id alone, and its school is set again from
-                // Shared.SchoolId.
-                int i = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update FeeTypesLinking Set FeeTypeId=" + FeeTypeId + ",FeeGroupId=" + FeeGroupId + ",FeeLedgerId=" + FeeLedgerId + ",SchoolId=" + Shared.SchoolId + " Where FeeTypeLinkId =" + FeeTypeLinkId );
+                // The row is found by link id within Shared.SchoolId, and its school is set again
+                // from Shared.SchoolId.
+                int i = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update FeeTypesLinking Set FeeTypeId=" + FeeTypeId + ",FeeGroupId=" + FeeGroupId + ",FeeLedgerId=" + FeeLedgerId + ",SchoolId=" + Shared.SchoolId + " Where FeeTypeLinkId =" + FeeTypeLinkId + " and SchoolId=" + Shared.SchoolId );
                 if (i == 1)
                     return true;
                 else
@@ -49,7 +49,7 @@ namespace ZalriRio
         {
             try
             {
-                int i = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete From FeeTypesLinking Where FeeTypesLinking.FeeTypeLinkId =" + FeeTypeLinkId);
+                int i = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete From FeeTypesLinking Where FeeTypesLinking.FeeTypeLinkId =" + FeeTypeLinkId + " and FeeTypesLinking.SchoolId=" + Shared.SchoolId);
                 if (i == 1)
                     return true;
                 else
