@@ -37,7 +37,7 @@ namespace ZalriRio
         /// </summary>
         public static bool fnUpdateGeneralRegisterEBCDate(DateTime pDateOfApplication, String pCurrStandard, DateTime pDateFrom, DateTime pDateTo, int pSchoolType, int pSchoolId)
         {
-            try { int ctr = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "UpdateGeneralRegisterEBCDate", new MySqlParameter("pDateOfApplication", pDateOfApplication), new MySqlParameter("pCurrStandard", pCurrStandard), new MySqlParameter("pDateFrom", pDateFrom), new MySqlParameter("pDateTo", pDateTo), new MySqlParameter("pSchoolType", pSchoolType), new MySqlParameter("pSchoolId", pSchoolId)); if (ctr == 1) { return true; } else { return false; } }
+            try { int ctr = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "UpdateGeneralRegisterEBCDate", new MySqlParameter("pDateOfApplication", pDateOfApplication), new MySqlParameter("pCurrStandard", pCurrStandard), new MySqlParameter("pDateFrom", pDateFrom), new MySqlParameter("pDateTo", pDateTo), new MySqlParameter("pSchoolType", pSchoolType), new MySqlParameter("pSchoolId", pSchoolId)); if (ctr >= 1) { return true; } else { return false; } }
             catch (Exception Ex) { return false; }
         }
         /// <summary>
@@ -54,7 +54,7 @@ namespace ZalriRio
         /// </summary>
         public static bool fnDeleteGeneralRegisterEBCAll(DateTime pDateFrom, DateTime pDateTo, int pSchoolType, int pSchoolId)
         {
-            try { int ctr = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteGeneralRegisterEBCAll", new MySqlParameter("pDateFrom", pDateFrom), new MySqlParameter("pDateTo", pDateTo), new MySqlParameter("pSchoolType", pSchoolType), new MySqlParameter("pSchoolId", pSchoolId)); if (ctr == 1) { return true; } else { return false; } }
+            try { int ctr = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteGeneralRegisterEBCAll", new MySqlParameter("pDateFrom", pDateFrom), new MySqlParameter("pDateTo", pDateTo), new MySqlParameter("pSchoolType", pSchoolType), new MySqlParameter("pSchoolId", pSchoolId)); if (ctr >= 1) { return true; } else { return false; } }
             catch (Exception Ex) { return false; }
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace ZalriRio
         /// </summary>
         public static bool fnSetAdmission0(DateTime pDateFrom, DateTime pDateTo, int pSchoolType, int pSchoolId)
         {
-            try { int ctr = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update GeneralRegisterEBC Set AdmissionFee=0 Where DateOfApplication>=@pDateFrom and DateOfApplication<=@pDateTo and SchoolType=@pSchoolType and SchoolId=@pSchoolId", new MySqlParameter("@pDateFrom", pDateFrom), new MySqlParameter("@pDateTo", pDateTo), new MySqlParameter("@pSchoolType", pSchoolType), new MySqlParameter("@pSchoolId", pSchoolId)); if (ctr == 1) { return true; } else { return false; } }
+            try { int ctr = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update GeneralRegisterEBC Set AdmissionFee=0 Where DateOfApplication>=@pDateFrom and DateOfApplication<=@pDateTo and SchoolType=@pSchoolType and SchoolId=@pSchoolId", new MySqlParameter("@pDateFrom", pDateFrom), new MySqlParameter("@pDateTo", pDateTo), new MySqlParameter("@pSchoolType", pSchoolType), new MySqlParameter("@pSchoolId", pSchoolId)); if (ctr >= 1) { return true; } else { return false; } }
             catch (Exception Ex) { return false; }
         }
         /// <summary>
@@ -91,7 +91,7 @@ namespace ZalriRio
         /// </summary>
         public static bool fnSetEducationFee0(DateTime pDateFrom, DateTime pDateTo, int pSchoolType, int pSchoolId)
         {
-            try { int ctr = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update GeneralRegisterEBC Set EducationFee=0 Where DateOfApplication>=@pDateFrom and DateOfApplication<=@pDateTo and SchoolType=@pSchoolType and SchoolId=@pSchoolId", new MySqlParameter("@pDateFrom", pDateFrom), new MySqlParameter("@pDateTo", pDateTo), new MySqlParameter("@pSchoolType", pSchoolType), new MySqlParameter("@pSchoolId", pSchoolId)); if (ctr == 1) { return true; } else { return false; } }
+            try { int ctr = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update GeneralRegisterEBC Set EducationFee=0 Where DateOfApplication>=@pDateFrom and DateOfApplication<=@pDateTo and SchoolType=@pSchoolType and SchoolId=@pSchoolId", new MySqlParameter("@pDateFrom", pDateFrom), new MySqlParameter("@pDateTo", pDateTo), new MySqlParameter("@pSchoolType", pSchoolType), new MySqlParameter("@pSchoolId", pSchoolId)); if (ctr >= 1) { return true; } else { return false; } }
             catch (Exception Ex) { return false; }
         }
     }
