@@ -351,7 +351,7 @@ namespace ZalriRio
             try
             {
                 int result = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete from StudentInformation Where SchoolId=" + Shared.SchoolId.ToString());
-                if (result == 0)
+                if (result > 0)
                 {
                     return true;
                 }
@@ -371,7 +371,7 @@ namespace ZalriRio
             try
             {
                 int result = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete from StudentInformation Where SchoolTypeId=" + pSchoolTypeId.ToString() +" and SchoolId=" + pSchoolId.ToString());
-                if (result == 0)
+                if (result > 0)
                 {
                     return true;
                 }
@@ -402,7 +402,7 @@ namespace ZalriRio
                 }
 
                 int result = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete from StudentInformation Where " + Where + " and SchoolTypeId=" + pSchoolTypeId.ToString() + " and SchoolId=" + Shared.SchoolId.ToString());
-                if (result == 0)
+                if (result > 0)
                 {
                     return true;
                 }
@@ -423,7 +423,7 @@ namespace ZalriRio
             try
             {
                 int result = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update StudentInformation Set GenderId=" + pGenderId.ToString() + " Where RegisterNo=" + pRegisterNo.ToString()+ " and SchoolTypeId=" + pSchoolTypeId.ToString() + " and SchoolId=" + pSchoolId.ToString());
-                if (result == 0)
+                if (result > 0)
                 {
                     return true;
                 }
