@@ -77,7 +77,7 @@ namespace ZalriRio
                 int pReturnValue = 0;
                 //'Delete Students marks
                 pReturnValue = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete from StudentMarks Where SchoolId=" + pSchoolId.ToString());
-                if (pReturnValue == 0)
+                if (pReturnValue > 0)
                 {
                     return true;
                 }
@@ -108,7 +108,7 @@ namespace ZalriRio
                 }
 
                 pReturnValue = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete from StudentMarks Where " + pWhere + " and SchoolId=" + pSchoolId.ToString());
-                if (pReturnValue == 0)
+                if (pReturnValue > 0)
                 {
                     return true;
                 }
