@@ -78,9 +78,9 @@ namespace ZalriRio
                 int rows = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteTempLedgers",
                     new MySqlParameter("pUserId", pUserId));
 
-                // This reports true only when exactly one row was removed, so clearing a user with
-                // several temporary rows returns false even though the delete ran.
-                if (rows == 1)
+                // This reports true when at least one row was removed, so clearing a user with
+                // several temporary rows also returns true.
+                if (rows >= 1)
                     return true;
                 else
                     return false;
