@@ -140,9 +140,8 @@ namespace ZalriRio
         }
 
         /// <summary>
-        /// Deletes the entries of one voucher number and type within a date range. A voucher with
-        /// several rows reports more than one affected row and so returns false, even when the
-        /// delete succeeded.
+        /// Deletes the entries of one voucher number and type within a date range. It returns true
+        /// when at least one row is deleted, so a voucher with several rows also reports success.
         /// </summary>
         public static bool fnDeleteCurrentTransByTransNoType(int pTransNo, int pTransTypeId,int pRojkirdId,int pSchoolId, DateTime pTDateFrom,DateTime pTDateTo)
         {
@@ -159,7 +158,7 @@ namespace ZalriRio
                     new MySqlParameter("pTDateTo", pTDateTo)
                     );
 
-                if (RetVal == 1)
+                if (RetVal >= 1)
                     return true;
 
                 return false;
