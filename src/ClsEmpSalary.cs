@@ -131,7 +131,7 @@ namespace ZalriRio
                 new MySqlParameter("pFinancialYearId", FinancialYearId),
                 new MySqlParameter("pSchoolId", SchoolId));
 
-                if (result == 1)
+                if (result >= 1)
                 {
                     return true;
                 }
