@@ -102,8 +102,8 @@ namespace ZalriRio
 
 
         /// <summary>
-        /// If the procedure deletes the ledger's balances across several cash books, the row count
-        /// exceeds one and this returns false even though rows were removed.
+        /// The procedure deletes the ledger's balances across every cash book, so this returns true
+        /// when at least one row was removed.
         /// </summary>
         public static bool fnDeleteLedgerOpBal(int pLedgerId, int pSansthaId)
         {
@@ -113,7 +113,7 @@ namespace ZalriRio
                     new MySqlParameter("pLedgerId", pLedgerId),
                     new MySqlParameter("pSansthaId", pSansthaId));
                 
-                if (iReturn == 1)
+                if (iReturn >= 1)
                 {
                     return (true);
                 }
