@@ -42,9 +42,7 @@ namespace ZalriRio
             try
             {
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "UpdateFirstPartOfGeneralRegister", new MySqlParameter("pSrNo", SrNo), new MySqlParameter("pRegNo", RegNo), new MySqlParameter("pFirstName", FirstName), new MySqlParameter("pFatherName", FatherName), new MySqlParameter("pLastName", LastName), new MySqlParameter("pMotherName", MotherName), new MySqlParameter("pAddress", Address), new MySqlParameter("pNID", NID), new MySqlParameter("pCast", Cast), new MySqlParameter("pBPlace", BPlace), new MySqlParameter("pBDay", BDay), new MySqlParameter("pBMonth", BMonth), new MySqlParameter("pBYear", BYear), new MySqlParameter("pPreSchool", PreSchool), new MySqlParameter("pPreStd", PreStd), new MySqlParameter("pSEntryDate", SEntryDate), new MySqlParameter("pFeeID", FeeID), new MySqlParameter("pStd", Std), new MySqlParameter("pCastInShort", CastInShort), new MySqlParameter("pGender", Gender), new MySqlParameter("pSNKK", SNKK), new MySqlParameter("pCurrentStandard", CurrentStandard), new MySqlParameter("pCurrentDivision", CurrentDivision), new MySqlParameter("pSchoolType", SchoolType), new MySqlParameter("pMotherTongueId", MotherTongueId), new MySqlParameter("pStudentId", StudentId), new MySqlParameter("pAdharCardNo", AdharCardNo), new MySqlParameter("pPermanentEducationNo", PermanentEducationNo), new MySqlParameter("pPENNo", PENNo), new MySqlParameter("pPhoto", Photo), new MySqlParameter("pSchoolId", SchoolId), new MySqlParameter("pUpdatedDateTime", UpdatedDateTime), new MySqlParameter("pUpdatedBy", UpdatedBy));
-                // For this update, a result of 0 is the success value. Any other count returns
-                // false, and so does an exception.
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -68,7 +66,7 @@ namespace ZalriRio
             try
             {
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "UpdateFirstPartOfGeneralRegisterNoPhoto", new MySqlParameter("pSrNo", SrNo), new MySqlParameter("pRegNo", RegNo), new MySqlParameter("pFirstName", FirstName), new MySqlParameter("pFatherName", FatherName), new MySqlParameter("pLastName", LastName), new MySqlParameter("pMotherName", MotherName), new MySqlParameter("pAddress", Address), new MySqlParameter("pNID", NID), new MySqlParameter("pCast", Cast), new MySqlParameter("pBPlace", BPlace), new MySqlParameter("pBDay", BDay), new MySqlParameter("pBMonth", BMonth), new MySqlParameter("pBYear", BYear), new MySqlParameter("pPreSchool", PreSchool), new MySqlParameter("pPreStd", PreStd), new MySqlParameter("pSEntryDate", SEntryDate), new MySqlParameter("pFeeID", FeeID), new MySqlParameter("pStd", Std), new MySqlParameter("pCastInShort", CastInShort), new MySqlParameter("pGender", Gender), new MySqlParameter("pSNKK", SNKK), new MySqlParameter("pCurrentStandard", CurrentStandard), new MySqlParameter("pCurrentDivision", CurrentDivision), new MySqlParameter("pSchoolType", SchoolType), new MySqlParameter("pMotherTongueId", MotherTongueId), new MySqlParameter("pStudentId", StudentId), new MySqlParameter("pAdharCardNo", AdharCardNo), new MySqlParameter("pPermanentEducationNo", PermanentEducationNo), new MySqlParameter("pPENNo", PENNo), new MySqlParameter("pSchoolId", SchoolId), new MySqlParameter("pUpdatedDateTime", UpdatedDateTime), new MySqlParameter("pUpdatedBy", UpdatedBy));
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -93,9 +91,7 @@ namespace ZalriRio
             {
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "UpdateSecondPartOfGeneralRegister", new MySqlParameter("pSrNo", SrNo), new MySqlParameter("pRegNo", RegNo), new MySqlParameter("pProgress", Progress), new MySqlParameter("pConduct", Conduct), new MySqlParameter("pSLeaveDate", SLeaveDate), new MySqlParameter("pLStd", LStd), new MySqlParameter("pLMonth", LMonth), new MySqlParameter("pLYear", LYear), new MySqlParameter("pLReason", LReason), new MySqlParameter("pFeeConcision", FeeConcision), new MySqlParameter("pRemark", Remark), new MySqlParameter("pFeeBalance", FeeBalance), new MySqlParameter("pFeeRecieved", FeeRecieved), new MySqlParameter("pSchoolType", SchoolType), new MySqlParameter("pSchoolId", SchoolId), new MySqlParameter("pUpdatedDateTime", UpdatedDateTime), new MySqlParameter("pUpdatedBy", UpdatedBy));
 
-                // Same rule as the first-part update: 0 means success and anything else means
-                // false.
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -120,7 +116,7 @@ namespace ZalriRio
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete from GeneralRegister Where SchoolId=" + pSchoolId);
 
 
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -223,9 +219,8 @@ namespace ZalriRio
             {
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "InsertLeavingCertificate", new MySqlParameter("pLCNo", LCNo), new MySqlParameter("pRegisterNo", RegNo), new MySqlParameter("pLCDate", LCDate), new MySqlParameter("pJavakNo", JavakNo), new MySqlParameter("pSchoolType", SchoolType), new MySqlParameter("pLCType", LCType), new MySqlParameter("pSchoolId", SchoolId), new MySqlParameter("pAddedDateTime", AddedDateTime), new MySqlParameter("pAddedBy", AddedBy), new MySqlParameter("pUpdatedDateTime", UpdatedDateTime), new MySqlParameter("pUpdatedBy", UpdatedBy));
 
-                // Here 0 is read as success, the same rule as the updates. Exceptions are
-                // swallowed and return false.
-                if (iRetVal == 0)
+                // Exceptions are swallowed and return false.
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -247,7 +242,7 @@ namespace ZalriRio
                 // Deletes by the certificate's own ID, not by LCNo or register number.
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Delete from LeavingCertificate where ID=" + ID);
 
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -343,7 +338,7 @@ namespace ZalriRio
                 // Creates the counter row for the current school. It should be called only when
                 // fnGetMaxLCNo returned null, or the school gets a second row.
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Insert Into ListLCNo (LCNo,SchoolId)  values (" + LCNo + ", " + Shared.SchoolId + ")");
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -364,7 +359,7 @@ namespace ZalriRio
             {
                 // Overwrites the stored counter. If the school has no row yet, nothing is changed.
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update ListLCNo set LCNo=" + LCNo + " Where SchoolId=" + Shared.SchoolId);
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -386,7 +381,7 @@ namespace ZalriRio
                 // Creates the book counter row for the current school. Use it only when
                 // fnGetMaxBNo returned null.
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Insert Into ListBNo (BNo,SchoolId)  values (" + BNo + ", " + Shared.SchoolId + ")");
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
@@ -407,7 +402,7 @@ namespace ZalriRio
             {
                 // Updates the book counter, and affects no row if the school has none.
                 int iRetVal = MySQL_Helper.ExecuteNonQuery(CommandType.Text, "Update ListBNo set BNo=" + BNo + " Where SchoolId=" + Shared.SchoolId);
-                if (iRetVal == 0)
+                if (iRetVal > 0)
                     return true;
                 else
                     return false;
