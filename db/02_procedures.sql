@@ -100,9 +100,10 @@ DELIMITER ;
 
 DROP PROCEDURE IF EXISTS `DeleteFeeStructure`;
 DELIMITER $$
-CREATE PROCEDURE `DeleteFeeStructure`(IN `pFeeStructureId` INT)
+CREATE PROCEDURE `DeleteFeeStructure`(IN `pFeeStructureId` INT,
+    IN `pSchoolId` INT)
 BEGIN
-    DELETE FROM FeeStructure WHERE FeeStructureId=pFeeStructureId;
+    DELETE FROM FeeStructure WHERE FeeStructureId=pFeeStructureId AND SchoolId=pSchoolId;
 END$$
 DELIMITER ;
 

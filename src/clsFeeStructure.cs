@@ -71,7 +71,7 @@ namespace ZalriRio
         {
             try
             {
-                int num = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteFeeStructure", new MySqlParameter("pFeeStructureId", FeeStructureId));
+                int num = MySQL_Helper.ExecuteNonQuery(CommandType.StoredProcedure, "DeleteFeeStructure", new MySqlParameter("pFeeStructureId", FeeStructureId), new MySqlParameter("pSchoolId", Shared.SchoolId));
 
                 if (num == 1)
                 {
