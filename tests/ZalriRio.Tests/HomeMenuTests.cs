@@ -71,6 +71,10 @@ namespace ZalriRio.Tests
                 }
                 failures.AddRange(Session.Errors.Select(error => item.Name + ": " + error));
             }
+            // The student list by standard opens the register report as that list.
+            GeneralRegisterReport.GRRType = "";
+            Session.fnAnswer(((ToolStripMenuItem)typeof(Home).GetField("StudentListByStdMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(home)).PerformClick);
+            Assert.Equal("SLByS", GeneralRegisterReport.GRRType);
             closer.Stop();
             foreach (Form child in home.MdiChildren)
                 child.Close();

@@ -313,12 +313,14 @@ namespace ZalriRio.Tests
                 fnGet<CheckBox>(f, "chkSelectAll").Checked = false;
                 DataGridViewRow row = fnGet<DataGridView>(f, "gvVouchersList").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gvColRegNo"].Value.ToString() == chosen);
                 row.Cells["gvColSelect"].Value = true;
+                fnGet<TextBox>(f, "txtJavakNo").Text = "J-12";
                 fnClick(f, "btnPrint");
             });
             f.Dispose();
 
             Assert.Equal(new[] { "General Register LC Print Successfully" }, messages);
-            Assert.Equal(lcNo, clsGeneralRegister.fnGetLeavingCertificateList(chosen).Rows.Cast<DataRow>().Single()["LCNo"]);
+            DataRow lcRow = clsGeneralRegister.fnGetLeavingCertificateList(chosen).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { lcNo, "J-12" }, new[] { lcRow["LCNo"], lcRow["JavakNo"] });
             Assert.Equal(0, clsGeneralRegister.fnGetLeavingCertificateList(other).Rows.Count);
             Assert.Equal(lcNo + 1, Convert.ToInt32(clsGeneralRegister.fnGetMaxLCNo()));
             Assert.Contains("Sneha", System.IO.File.ReadAllText(new Reports.GRLeavingCertificateCommon().PrintFilePath));
@@ -492,7 +494,10 @@ namespace ZalriRio.Tests
             string regNo = fnEnrol(type, "Rohini", standard, division, 7);
             DateTime day = new DateTime(2025, 10, 1);
             int smId = clsStudentMarks.fnGetMaxSMId();
-            Assert.True(clsStudentMarks.fnInsertStudentMarks(day, Convert.ToInt32(regNo), standard, division, 7, 0, 150, science, 0, 55, grade, "", 0, Shared.SchoolId));
+            Assert.True(clsStudentMarks.fnInsertStudentMarks(day, Convert.ToInt32(regNo), standard, division, 7, 1, 150, science, 0, 55, grade, "", 0, Shared.SchoolId));
+            // The pupil's mark of another exam is neither shown nor rewritten.
+            int otherExam = clsStudentMarks.fnGetMaxSMId();
+            Assert.True(clsStudentMarks.fnInsertStudentMarks(day, Convert.ToInt32(regNo), standard, division, 7, 2, 150, science, 0, 40, grade, "", 0, Shared.SchoolId));
             StudentMarks f = new StudentMarks();
             List<string> messages = Session.fnAnswer(() =>
             {
@@ -502,6 +507,7 @@ namespace ZalriRio.Tests
                 list.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 f.GetType().GetMethod("gvDivisionlist_CellClick_1", Member).Invoke(f, new object[] { list, new DataGridViewCellEventArgs(0, row.Index) });
                 Assert.Equal(day, fnGet<DateTimePicker>(f, "dtpSMDate").Value.Date);
+                Assert.Equal(1, fnGet<DataGridView>(f, "gvMarks").Rows.Count);
                 fnGet<DataGridView>(f, "gvMarks").Rows[0].Cells["gvcolMarksSecured"].Value = 60;
                 fnClick(f, "btnUpdate");
             });
@@ -510,6 +516,8 @@ namespace ZalriRio.Tests
             Assert.Equal(new[] { "Student Marks Updated Successfully" }, messages);
             DataRow saved = clsStudentMarks.fnGetStudentMarks().Select("SMId=" + smId).Single();
             Assert.Equal(new object[] { 60, day, 150 }, new[] { saved["MarksSecured"], Convert.ToDateTime(saved["SMDate"]).Date, saved["Attendence"] });
+            DataRow other = clsStudentMarks.fnGetStudentMarks().Select("SMId=" + otherExam).Single();
+            Assert.Equal(new object[] { 40, 2 }, new[] { other["MarksSecured"], other["ExamTypeId"] });
         }
 
         /// <summary>
