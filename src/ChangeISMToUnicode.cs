@@ -6,10 +6,10 @@ using Krypton.Toolkit;
 namespace ZalriRio
 {
     /// <summary>
-    /// STAND-IN. Home.2.cs:388 opens ChangeISMToUnicode (menu ISMToUnicode), but nothing in src
-    /// says which data it converts, and it would need ISM-font to Unicode conversion tables that
-    /// no package served to this build provides. This dialog only says that the tool is not
-    /// available.
+    /// STAND-IN. Home.MenuHandlers.cs:388 opens ChangeISMToUnicode (menu ISMToUnicode), but
+    /// nothing in src says which data it converts, and it would need ISM-font to Unicode
+    /// conversion tables that no package served to this build provides. This dialog only says
+    /// that the tool is not available.
     /// </summary>
     public class ChangeISMToUnicode : KryptonForm
     {

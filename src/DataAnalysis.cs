@@ -6,10 +6,10 @@ using Krypton.Toolkit;
 namespace ZalriRio
 {
     /// <summary>
-    /// STAND-IN. Home.2.cs:178 and :235 open DataAnalysis (DataAnalysisMenuItem is shown to
-    /// vendor users only; Home reloads the year list after it closes), but nothing in src says
-    /// what it analyses or which data it changes, and the outside engine it would need is not
-    /// available to this build. This dialog only says that the tool is not available.
+    /// STAND-IN. Home.MenuHandlers.cs:178 and :235 open DataAnalysis (DataAnalysisMenuItem is
+    /// shown to vendor users only; Home reloads the year list after it closes), but nothing in src
+    /// says what it analyses or which data it changes, and the outside engine it would need is
+    /// not available to this build. This dialog only says that the tool is not available.
     /// </summary>
     public class DataAnalysis : KryptonForm
     {

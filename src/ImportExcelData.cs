@@ -6,9 +6,9 @@ using Krypton.Toolkit;
 namespace ZalriRio
 {
     /// <summary>
-    /// STAND-IN. Home.2.cs:833 opens ImportExcelData (a vendor-only menu), but nothing in src says
-    /// what it imports, and it would need an Excel import engine that no package served to this
-    /// build provides. This dialog only says that the tool is not available.
+    /// STAND-IN. Home.MenuHandlers.cs:833 opens ImportExcelData (a vendor-only menu), but nothing
+    /// in src says what it imports, and it would need an Excel import engine that no package
+    /// served to this build provides. This dialog only says that the tool is not available.
     /// </summary>
     public class ImportExcelData : KryptonForm
     {

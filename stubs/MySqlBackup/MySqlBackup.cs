@@ -1,4 +1,4 @@
-// Stand-in for the MySqlBackup.NET library, written from its callers in src/ (Shared.2017.cs);
+// Stand-in for the MySqlBackup.NET library, written from its callers in src/ (Shared.cs);
 // not the vendor's code. Exports the command connection's database (tables with their rows, views
 // and stored procedures) to a UTF-8 SQL script, and runs such a script back.
 //

@@ -126,7 +126,7 @@ namespace ZalriRio.Tests
             fnStudent("11", To.AddDays(1), type, "मुलगा");
             fnStudent("3", From, type + 1, "मुलगा");
 
-            // GeneralRegisterReport.2.cs "G" between dates.
+            // GeneralRegisterReport.GenerateReport.cs "G" between dates.
             DataTable rows = MySQL_Helper.GetDataSet(CommandType.StoredProcedure, "SelectForGeneralRegisterReportBetDate", "GeneralRegister",
                 new MySqlParameter("pFrom", From), new MySqlParameter("pTo", To), new MySqlParameter("pSchoolType", type), new MySqlParameter("pSchoolId", Shared.SchoolId)).Tables[0];
             Assert.Equal(new[] { "2", "10" }, fnRegNos(rows));
@@ -144,7 +144,7 @@ namespace ZalriRio.Tests
             fnEbc("2", new DateTime(2025, 3, 31), type);
             fnEbc("1", new DateTime(2025, 4, 1), type + 1);
 
-            // GeneralRegisterEBC.cs grid, then GeneralRegisterReport.2.cs "EBC" caste group 1 girls.
+            // GeneralRegisterEBC.cs grid, then GeneralRegisterReport.GenerateReport.cs "EBC" caste group 1 girls.
             Assert.Equal(new[] { "1", "2" }, fnRegNos(clsGeneralRegisterEBC.fnGetEBCList(Shared.FromDate, Shared.ToDate, type, Shared.SchoolId)));
             DataTable girls = MySQL_Helper.GetDataSet(CommandType.StoredProcedure, "SelectForGeneralRegisterEBCReport", "GeneralRegisterEBC",
                 new MySqlParameter("pSchoolType", type), new MySqlParameter("pSchoolId", Shared.SchoolId),
