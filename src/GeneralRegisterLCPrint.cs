@@ -19,7 +19,7 @@ namespace ZalriRio
         private Label label15;
         private KryptonButton btnPrint;
         private KryptonButton btnClose;
-        private KryptonDataGridView gvVouchersList;
+        private KryptonDataGridView gvStudentsList;
         private ComboBox cbxScoolType;
         private Label label12;
         private Label lblMessage;
@@ -153,7 +153,7 @@ namespace ZalriRio
             cbxMedium.SelectedIndex = 0;
 
 
-            gvVouchersList.Focus();
+            gvStudentsList.Focus();
 
         }
 
@@ -218,7 +218,7 @@ namespace ZalriRio
              
                 int Srno = 0;
 
-                rowscount = gvVouchersList.Rows.Count;
+                rowscount = gvStudentsList.Rows.Count;
 
                 for (int i = 0; i <= rowscount - 1; i++)
                 {
@@ -231,10 +231,10 @@ namespace ZalriRio
                     lblMessage.Refresh();
                     // An empty cell is treated as not selected. Any other value must convert to a
                     // boolean or the whole run stops in the catch below.
-                    if (gvVouchersList.Rows[i].Cells["gvColSelect"].Value.ToString() == "")
+                    if (gvStudentsList.Rows[i].Cells["gvColSelect"].Value.ToString() == "")
                         pSelected = false;
                     else
-                        pSelected = Convert.ToBoolean(gvVouchersList.Rows[i].Cells["gvColSelect"].Value);
+                        pSelected = Convert.ToBoolean(gvStudentsList.Rows[i].Cells["gvColSelect"].Value);
 
                     if (pSelected == true)
                     {
@@ -242,7 +242,7 @@ namespace ZalriRio
                         // once before the loop. Each certificate then takes whatever the lookup
                         // returns after the previous print.
                         GeneralRegisterReport.LCNo = clsGeneralRegister.fnGetMaxLCNo().ToString();
-                        GeneralRegisterReport.RegNo = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColRegNo"].Value);
+                        GeneralRegisterReport.RegNo = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColRegNo"].Value);
                         // A blank copy count falls back to 1 and is written back to the box.
                         // Non-numeric text makes Convert.ToInt32 throw, which ends the run with
                         // the error message.
@@ -285,7 +285,7 @@ namespace ZalriRio
         /// This swallows grid data errors, so stored values missing from a combo column's list do
         /// not raise the default error dialog for each cell.
         /// </summary>
-        private void gvVouchersList_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void gvStudentsList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
 
         }
@@ -294,9 +294,9 @@ namespace ZalriRio
         /// This commits a pending checkbox edit when the pointer leaves the grid. Without it, the
         /// last tick clicked may not be in the cell value when Print reads it.
         /// </summary>
-        private void gvVouchersList_MouseLeave(object sender, EventArgs e)
+        private void gvStudentsList_MouseLeave(object sender, EventArgs e)
         {
-            gvVouchersList.EndEdit();
+            gvStudentsList.EndEdit();
         }
 
         /// <summary>
@@ -306,11 +306,11 @@ namespace ZalriRio
         {
             if (x == 1)
             {
-                y = gvVouchersList.Rows.Count;
+                y = gvStudentsList.Rows.Count;
 
                 for (int i = 0; i <= y - 1; i++)
                 {
-                    gvVouchersList.Rows[i].Cells["gvColSelect"].Value = chkSelectAll.Checked;
+                    gvStudentsList.Rows[i].Cells["gvColSelect"].Value = chkSelectAll.Checked;
                 }
             }
         }
@@ -330,7 +330,7 @@ namespace ZalriRio
             // ticked, matching the Select All box set just above.
             dt = MySQL_Helper.GetDataSet(CommandType.Text, "Select 1 AS GRSelect,SrNo,CAST(RegNo AS UNSIGNED) AS RegNo,FirstName,FatherName,LastName,MotherName,Address,Gender,NID,Cast,CastInShort,BPlace,BDay,BMonth,BYear,StudentId,AdharCardNo,PermanentEducationNo,PENNo,PreSchool,PreStd,SEntryDate,FeeID,Std,Progress,Conduct,SLeaveDate,LStd,LMonth,LYear,LReason,CurrentStandard,CurrentDivision,FeeConcision,Remark,FeeBalance,FeeRecieved,SNKK,MotherTongueId from GeneralRegister Where SchoolType=" + Convert.ToInt32(cbxScoolType.SelectedValue) + " and SchoolId=" + Shared.SchoolId + " ORDER BY RegNo", "GeneralRegister", new MySqlParameter[0]).Tables[0];
 
-            gvVouchersList.DataSource = dt;
+            gvStudentsList.DataSource = dt;
            
         }
 
@@ -387,7 +387,7 @@ namespace ZalriRio
             this.label15 = new Label();
             this.btnPrint = new KryptonButton();
             this.btnClose = new KryptonButton();
-            this.gvVouchersList = new KryptonDataGridView();
+            this.gvStudentsList = new KryptonDataGridView();
             this.gvColSelect = new DataGridViewCheckBoxColumn();
             this.gvColSrNo = new DataGridViewTextBoxColumn();
             this.gvColRegNo = new DataGridViewTextBoxColumn();
@@ -444,7 +444,7 @@ namespace ZalriRio
             this.cbxMedium = new ComboBox();
             this.label7 = new Label();
             this.chkNirgamCertificate = new CheckBox();
-            ((ISupportInitialize)(this.gvVouchersList)).BeginInit();
+            ((ISupportInitialize)(this.gvStudentsList)).BeginInit();
             this.SuspendLayout();
             // 
             // label15
@@ -494,14 +494,14 @@ namespace ZalriRio
             this.btnClose.Values.Text = "&Close";
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             // 
-            // gvVouchersList
+            // gvStudentsList
             // 
-            this.gvVouchersList.AllowUserToAddRows = false;
-            this.gvVouchersList.AllowUserToDeleteRows = false;
-            this.gvVouchersList.AllowUserToOrderColumns = true;
-            this.gvVouchersList.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.gvVouchersList.ColumnHeadersHeight = 25;
-            this.gvVouchersList.Columns.AddRange(new DataGridViewColumn[] {
+            this.gvStudentsList.AllowUserToAddRows = false;
+            this.gvStudentsList.AllowUserToDeleteRows = false;
+            this.gvStudentsList.AllowUserToOrderColumns = true;
+            this.gvStudentsList.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.gvStudentsList.ColumnHeadersHeight = 25;
+            this.gvStudentsList.Columns.AddRange(new DataGridViewColumn[] {
             this.gvColSelect,
             this.gvColSrNo,
             this.gvColRegNo,
@@ -542,22 +542,22 @@ namespace ZalriRio
             this.gvColFeeRecieved,
             this.gvColSNKK,
             this.gvColMotherTongueId});
-            this.gvVouchersList.Location = new Point(6, 107);
-            this.gvVouchersList.Name = "gvVouchersList";
-            this.gvVouchersList.RowHeadersWidth = 25;
+            this.gvStudentsList.Location = new Point(6, 107);
+            this.gvStudentsList.Name = "gvStudentsList";
+            this.gvStudentsList.RowHeadersWidth = 25;
             dataGridViewCellStyle1.BackColor = Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(252)))), ((int)(((byte)(252)))));
             dataGridViewCellStyle1.Font = new Font("Arial Unicode MS", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.gvVouchersList.RowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.gvVouchersList.Size = new Size(940, 395);
-            this.gvVouchersList.StateCommon.BackStyle = PaletteBackStyle.GridBackgroundList;
-            this.gvVouchersList.StateCommon.HeaderColumn.Content.MultiLine = InheritBool.True;
-            this.gvVouchersList.StateCommon.HeaderColumn.Content.MultiLineH = PaletteRelativeAlign.Center;
-            this.gvVouchersList.StateCommon.HeaderColumn.Content.TextH = PaletteRelativeAlign.Center;
-            this.gvVouchersList.StateCommon.HeaderColumn.Content.TextV = PaletteRelativeAlign.Center;
-            this.gvVouchersList.TabIndex = 43;
-            this.gvVouchersList.TabStop = false;
-            this.gvVouchersList.DataError += new DataGridViewDataErrorEventHandler(this.gvVouchersList_DataError);
-            this.gvVouchersList.MouseLeave += new EventHandler(this.gvVouchersList_MouseLeave);
+            this.gvStudentsList.RowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.gvStudentsList.Size = new Size(940, 395);
+            this.gvStudentsList.StateCommon.BackStyle = PaletteBackStyle.GridBackgroundList;
+            this.gvStudentsList.StateCommon.HeaderColumn.Content.MultiLine = InheritBool.True;
+            this.gvStudentsList.StateCommon.HeaderColumn.Content.MultiLineH = PaletteRelativeAlign.Center;
+            this.gvStudentsList.StateCommon.HeaderColumn.Content.TextH = PaletteRelativeAlign.Center;
+            this.gvStudentsList.StateCommon.HeaderColumn.Content.TextV = PaletteRelativeAlign.Center;
+            this.gvStudentsList.TabIndex = 43;
+            this.gvStudentsList.TabStop = false;
+            this.gvStudentsList.DataError += new DataGridViewDataErrorEventHandler(this.gvStudentsList_DataError);
+            this.gvStudentsList.MouseLeave += new EventHandler(this.gvStudentsList_MouseLeave);
             // 
             // gvColSelect
             // 
@@ -1174,7 +1174,7 @@ namespace ZalriRio
             this.Controls.Add(this.lblMessage);
             this.Controls.Add(this.cbxScoolType);
             this.Controls.Add(this.label12);
-            this.Controls.Add(this.gvVouchersList);
+            this.Controls.Add(this.gvStudentsList);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnPrint);
             this.Controls.Add(this.label15);
@@ -1187,7 +1187,7 @@ namespace ZalriRio
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "जनरल रजिस्टर दाखले प्रिंट / General Register LC Print";
             this.Load += new EventHandler(this.Ledgers_Load);
-            ((ISupportInitialize)(this.gvVouchersList)).EndInit();
+            ((ISupportInitialize)(this.gvStudentsList)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

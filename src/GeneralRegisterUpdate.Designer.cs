@@ -60,7 +60,7 @@ namespace ZalriRio
             this.label15 = new System.Windows.Forms.Label();
             this.btnUpdate = new Krypton.Toolkit.KryptonButton();
             this.btnClose = new Krypton.Toolkit.KryptonButton();
-            this.gvVouchersList = new Krypton.Toolkit.KryptonDataGridView();
+            this.gvStudentsList = new Krypton.Toolkit.KryptonDataGridView();
             this.cbxScoolType = new System.Windows.Forms.ComboBox();
             this.label12 = new System.Windows.Forms.Label();
             this.lblMessage = new System.Windows.Forms.Label();
@@ -104,7 +104,7 @@ namespace ZalriRio
             this.gvColSNKK = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.gvColMotherTongueId = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.gvColSrNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.gvVouchersList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvStudentsList)).BeginInit();
             this.SuspendLayout();
             // 
             // label15
@@ -154,16 +154,16 @@ namespace ZalriRio
             this.btnClose.Values.Text = "&Close";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // gvVouchersList
+            // gvStudentsList
             // 
-            this.gvVouchersList.AllowUserToAddRows = false;
-            this.gvVouchersList.AllowUserToDeleteRows = false;
-            this.gvVouchersList.AllowUserToOrderColumns = true;
-            this.gvVouchersList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.gvStudentsList.AllowUserToAddRows = false;
+            this.gvStudentsList.AllowUserToDeleteRows = false;
+            this.gvStudentsList.AllowUserToOrderColumns = true;
+            this.gvStudentsList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.gvVouchersList.ColumnHeadersHeight = 25;
-            this.gvVouchersList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.gvStudentsList.ColumnHeadersHeight = 25;
+            this.gvStudentsList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.gvColRegNo,
             this.gvColFirstName,
             this.gvColFatherName,
@@ -203,22 +203,22 @@ namespace ZalriRio
             this.gvColSNKK,
             this.gvColMotherTongueId,
             this.gvColSrNo});
-            this.gvVouchersList.Location = new System.Drawing.Point(6, 74);
-            this.gvVouchersList.Name = "gvVouchersList";
-            this.gvVouchersList.RowHeadersWidth = 25;
+            this.gvStudentsList.Location = new System.Drawing.Point(6, 74);
+            this.gvStudentsList.Name = "gvStudentsList";
+            this.gvStudentsList.RowHeadersWidth = 25;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(252)))), ((int)(((byte)(252)))));
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Arial Unicode MS", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.gvVouchersList.RowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.gvVouchersList.Size = new System.Drawing.Size(940, 431);
-            this.gvVouchersList.StateCommon.BackStyle = Krypton.Toolkit.PaletteBackStyle.GridBackgroundList;
-            this.gvVouchersList.StateCommon.HeaderColumn.Content.MultiLine = Krypton.Toolkit.InheritBool.True;
-            this.gvVouchersList.StateCommon.HeaderColumn.Content.MultiLineH = Krypton.Toolkit.PaletteRelativeAlign.Center;
-            this.gvVouchersList.StateCommon.HeaderColumn.Content.TextH = Krypton.Toolkit.PaletteRelativeAlign.Center;
-            this.gvVouchersList.StateCommon.HeaderColumn.Content.TextV = Krypton.Toolkit.PaletteRelativeAlign.Center;
-            this.gvVouchersList.TabIndex = 43;
-            this.gvVouchersList.TabStop = false;
-            this.gvVouchersList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.gvVouchersList_DataError);
-            this.gvVouchersList.MouseLeave += new System.EventHandler(this.gvVouchersList_MouseLeave);
+            this.gvStudentsList.RowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.gvStudentsList.Size = new System.Drawing.Size(940, 431);
+            this.gvStudentsList.StateCommon.BackStyle = Krypton.Toolkit.PaletteBackStyle.GridBackgroundList;
+            this.gvStudentsList.StateCommon.HeaderColumn.Content.MultiLine = Krypton.Toolkit.InheritBool.True;
+            this.gvStudentsList.StateCommon.HeaderColumn.Content.MultiLineH = Krypton.Toolkit.PaletteRelativeAlign.Center;
+            this.gvStudentsList.StateCommon.HeaderColumn.Content.TextH = Krypton.Toolkit.PaletteRelativeAlign.Center;
+            this.gvStudentsList.StateCommon.HeaderColumn.Content.TextV = Krypton.Toolkit.PaletteRelativeAlign.Center;
+            this.gvStudentsList.TabIndex = 43;
+            this.gvStudentsList.TabStop = false;
+            this.gvStudentsList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.gvStudentsList_DataError);
+            this.gvStudentsList.MouseLeave += new System.EventHandler(this.gvStudentsList_MouseLeave);
             // 
             // cbxScoolType
             // 
@@ -654,7 +654,7 @@ namespace ZalriRio
             this.Controls.Add(this.lblMessage);
             this.Controls.Add(this.cbxScoolType);
             this.Controls.Add(this.label12);
-            this.Controls.Add(this.gvVouchersList);
+            this.Controls.Add(this.gvStudentsList);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnUpdate);
             this.Controls.Add(this.label15);
@@ -667,7 +667,7 @@ namespace ZalriRio
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "जनरल रजिस्टर बदलणे / General Register Update";
             this.Load += new System.EventHandler(this.Ledgers_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.gvVouchersList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvStudentsList)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -677,7 +677,7 @@ namespace ZalriRio
         private System.Windows.Forms.Label label15;
         private Krypton.Toolkit.KryptonButton btnUpdate;
         private Krypton.Toolkit.KryptonButton btnClose;
-        private Krypton.Toolkit.KryptonDataGridView gvVouchersList;
+        private Krypton.Toolkit.KryptonDataGridView gvStudentsList;
         private System.Windows.Forms.ComboBox cbxScoolType;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label lblMessage;

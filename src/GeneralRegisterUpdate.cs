@@ -86,7 +86,7 @@ namespace ZalriRio
                 cbxScoolType.SelectedIndex = 0;
             }
 
-            gvVouchersList.Focus();
+            gvStudentsList.Focus();
         }
 
         #endregion
@@ -114,37 +114,37 @@ namespace ZalriRio
                     // turns DBNull into "", but the Int32, Double and DateTime conversions throw
                     // on DBNull. An empty numeric or date cell therefore stops the loop, and the
                     // rows before it stay saved.
-                    SrNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColSrNo"].Value);
+                    SrNo = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColSrNo"].Value);
 
-                    RegNo = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColRegNo"].Value);
-                    FirstName = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColFirstName"].Value);
-                    FatherName = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColFatherName"].Value);
-                    LastName = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLastName"].Value);
-                    MotherName = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColMotherName"].Value);
-                    Address = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColAddress"].Value);
-                    Gender = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColGender"].Value);
-                    NID = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColNID"].Value);
-                    Cast = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColCast"].Value);
-                    CastInShort = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColCastInShort"].Value);
-                    BPlace = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColBPlace"].Value);
-                    BDay = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColBDay"].Value);
-                    BMonth = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColBMonth"].Value);
-                    BYear = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColBYear"].Value);
+                    RegNo = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColRegNo"].Value);
+                    FirstName = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColFirstName"].Value);
+                    FatherName = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColFatherName"].Value);
+                    LastName = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColLastName"].Value);
+                    MotherName = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColMotherName"].Value);
+                    Address = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColAddress"].Value);
+                    Gender = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColGender"].Value);
+                    NID = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColNID"].Value);
+                    Cast = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColCast"].Value);
+                    CastInShort = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColCastInShort"].Value);
+                    BPlace = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColBPlace"].Value);
+                    BDay = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColBDay"].Value);
+                    BMonth = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColBMonth"].Value);
+                    BYear = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColBYear"].Value);
 
-                    StudentId = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColStudentId"].Value);
-                    AdharCardNo = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColAdharCardNo"].Value);
-                    APAARId = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColAPAARId"].Value);
-                    PENNo = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColPENNo"].Value);
+                    StudentId = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColStudentId"].Value);
+                    AdharCardNo = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColAdharCardNo"].Value);
+                    APAARId = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColAPAARId"].Value);
+                    PENNo = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColPENNo"].Value);
 
-                    PreSchool = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColPreSchool"].Value);
-                    PreStd = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColPreStd"].Value);
-                    SEntryDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells["gvColSEntryDate"].Value);
-                    FeeID = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColFeeID"].Value);
-                    Std = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColStd"].Value);
-                    CurrentStandard = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColCurrentStandard"].Value);
-                    CurrentDivision = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColCurrentDivision"].Value);
-                    SNKK = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColSNKK"].Value);
-                    MotherTongueId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColMotherTongueId"].Value);
+                    PreSchool = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColPreSchool"].Value);
+                    PreStd = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColPreStd"].Value);
+                    SEntryDate = Convert.ToDateTime(gvStudentsList.Rows[i].Cells["gvColSEntryDate"].Value);
+                    FeeID = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColFeeID"].Value);
+                    Std = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColStd"].Value);
+                    CurrentStandard = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColCurrentStandard"].Value);
+                    CurrentDivision = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColCurrentDivision"].Value);
+                    SNKK = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColSNKK"].Value);
+                    MotherTongueId = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColMotherTongueId"].Value);
 
                     // Each row is saved in two separate calls. If the second call fails, the first
                     // part of that row is already stored.
@@ -157,19 +157,19 @@ namespace ZalriRio
 
                     // As the register's own Save, the leaving details are written only for a
                     // student who has left: a row with no leave date keeps them empty.
-                    if (Convert.ToString(gvVouchersList.Rows[i].Cells["gvColSLeaveDate"].Value) != "")
+                    if (Convert.ToString(gvStudentsList.Rows[i].Cells["gvColSLeaveDate"].Value) != "")
                     {
-                        Progress = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColProgress"].Value);
-                        Conduct = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColConduct"].Value);
-                        SLeaveDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells["gvColSLeaveDate"].Value);
-                        LStd = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLStd"].Value);
-                        LMonth = Convert.ToInt32(gvVouchersList.Rows[i].Cells["gvColLMonth"].Value);
-                        LYear = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLYear"].Value);
-                        LReason = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColLReason"].Value);
-                        FeeConcision = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColFeeConcision"].Value);
-                        Remark = Convert.ToString(gvVouchersList.Rows[i].Cells["gvColRemark"].Value);
-                        FeeBalance = Convert.ToDouble(gvVouchersList.Rows[i].Cells["gvColFeeBalance"].Value);
-                        FeeRecieved = Convert.ToDouble(gvVouchersList.Rows[i].Cells["gvColFeeRecieved"].Value);
+                        Progress = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColProgress"].Value);
+                        Conduct = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColConduct"].Value);
+                        SLeaveDate = Convert.ToDateTime(gvStudentsList.Rows[i].Cells["gvColSLeaveDate"].Value);
+                        LStd = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColLStd"].Value);
+                        LMonth = Convert.ToInt32(gvStudentsList.Rows[i].Cells["gvColLMonth"].Value);
+                        LYear = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColLYear"].Value);
+                        LReason = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColLReason"].Value);
+                        FeeConcision = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColFeeConcision"].Value);
+                        Remark = Convert.ToString(gvStudentsList.Rows[i].Cells["gvColRemark"].Value);
+                        FeeBalance = Convert.ToDouble(gvStudentsList.Rows[i].Cells["gvColFeeBalance"].Value);
+                        FeeRecieved = Convert.ToDouble(gvStudentsList.Rows[i].Cells["gvColFeeRecieved"].Value);
                         clsGeneralRegister.fnUpdateSecondPartOfGeneralRegister(SrNo, RegNo, Progress, Conduct, SLeaveDate,
                             LStd, LMonth, LYear, LReason,
                             FeeConcision, Remark, FeeBalance, FeeRecieved,
@@ -210,16 +210,16 @@ namespace ZalriRio
         /// Commits a pending cell edit when the pointer leaves the grid, so btnUpdate_Click reads
         /// the edited value rather than the old one.
         /// </summary>
-        private void gvVouchersList_MouseLeave(object sender, EventArgs e)
+        private void gvStudentsList_MouseLeave(object sender, EventArgs e)
         {
-            gvVouchersList.EndEdit();
+            gvStudentsList.EndEdit();
         }
 
         /// <summary>
         /// Left empty to suppress the grid's default error dialog, for example when a stored value
         /// is not in a combo column's list.
         /// </summary>
-        private void gvVouchersList_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void gvStudentsList_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
 
         }
@@ -238,7 +238,7 @@ PreSchool,PreStd,SEntryDate,FeeID,Std,Progress,Conduct,SLeaveDate,LStd,LMonth,LY
 CurrentStandard,CurrentDivision,FeeConcision,Remark,FeeBalance,FeeRecieved,SNKK,MotherTongueId from GeneralRegister 
 Where SchoolType=" + Convert.ToInt32(cbxScoolType.SelectedValue).ToString() + " and SchoolId=" + Shared.SchoolId.ToString() +
                 " ORDER BY RegNo", "GeneralRegister").Tables[0];
-            gvVouchersList.DataSource = dt;
+            gvStudentsList.DataSource = dt;
         }
 
         private void btnChangeCurrentStandard_Click(object sender, EventArgs e)

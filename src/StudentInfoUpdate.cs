@@ -141,7 +141,7 @@ namespace ZalriRio
 			{
 				cbxScoolType.SelectedIndex = 0;
 			}
-			gvVouchersList.Focus();
+			gvStudentsList.Focus();
 		}
 		
 		#endregion
@@ -170,73 +170,73 @@ namespace ZalriRio
 					lblMessage.Refresh();
 					// Cells are looked up by column Name rather than position, so column
 					// reordering by the user does not affect what is read.
-					SrNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColSrNo.Name].Value);
-					StudentSrNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColStudentSrNo.Name].Value);
+					SrNo = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColSrNo.Name].Value);
+					StudentSrNo = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColStudentSrNo.Name].Value);
 					// Convert.ToInt32 returns 0 for a null cell but throws for DBNull. A row with
 					// a null database value in any int, date or bool column ends the pass at that
 					// row.
-					RegNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColRegNo.Name].Value);
-					FirstName = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColFirstName.Name].Value);
-					FatherName = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColFatherName.Name].Value);
-					LastName = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColLastName.Name].Value);
-					MotherName = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColMotherName.Name].Value);
-					PAddress = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColPAddress.Name].Value);
-					PAddressStateId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColPAddressStateId.Name].Value);
-					PAddressDistrictId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColPAddressDistrictId.Name].Value);
-					PAddressTalukaId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColPAddressTalukaId.Name].Value);
-					CAddress = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColCAddress.Name].Value);
-					CAddressStateId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCAddressStateId.Name].Value);
-					CAddressDistrictId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCAddressDistrictId.Name].Value);
-					CAddressTalukaId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCAddressTalukaId.Name].Value);
-					SchoolBus = Convert.ToBoolean(gvVouchersList.Rows[i].Cells[gvColSchoolBus.Name].Value);
-					VillageId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColVillageId.Name].Value);
-					CasteId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCasteId.Name].Value);
-					CasteReligionId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCasteReligionId.Name].Value);
-					CasteSubReligionId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCasteSubReligionId.Name].Value);
-					CasteGroupId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCasteGroupId.Name].Value);
-					GenderId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColGenderId.Name].Value);
-					BirthDay = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColBirthDay.Name].Value);
-					BirthMonth = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColBirthMonth.Name].Value);
-					BirthYear = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColBirthYear.Name].Value);
-					BirthPlace = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColBirthPlace.Name].Value);
-					BirthStateId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColBirthStateId.Name].Value);
-					BirthDistrictId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColBirthDistrictId.Name].Value);
-					BirthTalukaId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColBirthTalukaId.Name].Value);
+					RegNo = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColRegNo.Name].Value);
+					FirstName = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColFirstName.Name].Value);
+					FatherName = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColFatherName.Name].Value);
+					LastName = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColLastName.Name].Value);
+					MotherName = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColMotherName.Name].Value);
+					PAddress = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColPAddress.Name].Value);
+					PAddressStateId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColPAddressStateId.Name].Value);
+					PAddressDistrictId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColPAddressDistrictId.Name].Value);
+					PAddressTalukaId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColPAddressTalukaId.Name].Value);
+					CAddress = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColCAddress.Name].Value);
+					CAddressStateId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCAddressStateId.Name].Value);
+					CAddressDistrictId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCAddressDistrictId.Name].Value);
+					CAddressTalukaId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCAddressTalukaId.Name].Value);
+					SchoolBus = Convert.ToBoolean(gvStudentsList.Rows[i].Cells[gvColSchoolBus.Name].Value);
+					VillageId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColVillageId.Name].Value);
+					CasteId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCasteId.Name].Value);
+					CasteReligionId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCasteReligionId.Name].Value);
+					CasteSubReligionId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCasteSubReligionId.Name].Value);
+					CasteGroupId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCasteGroupId.Name].Value);
+					GenderId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColGenderId.Name].Value);
+					BirthDay = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColBirthDay.Name].Value);
+					BirthMonth = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColBirthMonth.Name].Value);
+					BirthYear = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColBirthYear.Name].Value);
+					BirthPlace = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColBirthPlace.Name].Value);
+					BirthStateId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColBirthStateId.Name].Value);
+					BirthDistrictId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColBirthDistrictId.Name].Value);
+					BirthTalukaId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColBirthTalukaId.Name].Value);
 					// Unlike the other combo columns, PreviousSchool is read and sent as text.
-					PreviousSchool = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColPreviousSchool.Name].Value);
-                    PreviousStandard = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColPreviousStandardId.Name].Value);
-					AdmissionDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells[gvColAdmissionDate.Name].Value);
-					AdmissionStandard = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColAdmissionStandard.Name].Value);
-					LeaveDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells[gvColLeaveDate.Name].Value);
-					LeaveStandard = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColLeaveStandard.Name].Value);
-					LeaveMonth = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColLeaveMonth.Name].Value);
-					LeaveYear = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColLeaveYear.Name].Value);
-					ProgressId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColProgressId.Name].Value);
-					ConductId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColConductId.Name].Value);
-					LeaveReason = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColLeaveReason.Name].Value);
-					FeeConcision = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColFeeConcision.Name].Value);
-					FeeId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColFeeId.Name].Value);
-					Remark = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColRemark.Name].Value);
-					FeeBalance = Convert.ToDouble(gvVouchersList.Rows[i].Cells[gvColFeeBalance.Name].Value);
-					FeeRecieved = Convert.ToDouble(gvVouchersList.Rows[i].Cells[gvColFeeRecieved.Name].Value);
-					FeeopeningBalance = Convert.ToDouble(gvVouchersList.Rows[i].Cells[gvColFeeopeningBalance.Name].Value);
-					FeeOpeningYearId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColFeeOpeningYearId.Name].Value);
-					SchoolLeave = Convert.ToBoolean(gvVouchersList.Rows[i].Cells[gvColSchoolLeave.Name].Value);
-					SNKK = Convert.ToBoolean(gvVouchersList.Rows[i].Cells[gvColSNKK.Name].Value);
-					CurrentStandard = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCurrentStandard.Name].Value);
-					CurrentDivision = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColCurrentDivision.Name].Value);
-					CurrentRollNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvcolRollNo.Name].Value);
-					FeeBatchFinancialYearId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColFeeBatchFinancialYearId.Name].Value);
-					MotherTongueId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColMotherTongueId.Name].Value);
-					MediumId = Convert.ToInt32(gvVouchersList.Rows[i].Cells[gvColMediumId.Name].Value);
-					MobileNo = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColMobileNo.Name].Value);
-					PhoneNo = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColPhoneNo.Name].Value);
-					EmailId = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColEmailId.Name].Value);
-					StudentId = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColStudentId.Name].Value);
-					AdharCardNo = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColAdharCardNo.Name].Value);
-					APAARId = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColAPAARId.Name].Value);
-					PermanentEducationNo = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColPermanentEducationNo.Name].Value);
-					PENNo = Convert.ToString(gvVouchersList.Rows[i].Cells[gvColPENNo.Name].Value);
+					PreviousSchool = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColPreviousSchool.Name].Value);
+                    PreviousStandard = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColPreviousStandardId.Name].Value);
+					AdmissionDate = Convert.ToDateTime(gvStudentsList.Rows[i].Cells[gvColAdmissionDate.Name].Value);
+					AdmissionStandard = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColAdmissionStandard.Name].Value);
+					LeaveDate = Convert.ToDateTime(gvStudentsList.Rows[i].Cells[gvColLeaveDate.Name].Value);
+					LeaveStandard = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColLeaveStandard.Name].Value);
+					LeaveMonth = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColLeaveMonth.Name].Value);
+					LeaveYear = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColLeaveYear.Name].Value);
+					ProgressId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColProgressId.Name].Value);
+					ConductId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColConductId.Name].Value);
+					LeaveReason = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColLeaveReason.Name].Value);
+					FeeConcision = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColFeeConcision.Name].Value);
+					FeeId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColFeeId.Name].Value);
+					Remark = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColRemark.Name].Value);
+					FeeBalance = Convert.ToDouble(gvStudentsList.Rows[i].Cells[gvColFeeBalance.Name].Value);
+					FeeRecieved = Convert.ToDouble(gvStudentsList.Rows[i].Cells[gvColFeeRecieved.Name].Value);
+					FeeopeningBalance = Convert.ToDouble(gvStudentsList.Rows[i].Cells[gvColFeeopeningBalance.Name].Value);
+					FeeOpeningYearId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColFeeOpeningYearId.Name].Value);
+					SchoolLeave = Convert.ToBoolean(gvStudentsList.Rows[i].Cells[gvColSchoolLeave.Name].Value);
+					SNKK = Convert.ToBoolean(gvStudentsList.Rows[i].Cells[gvColSNKK.Name].Value);
+					CurrentStandard = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCurrentStandard.Name].Value);
+					CurrentDivision = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColCurrentDivision.Name].Value);
+					CurrentRollNo = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvcolRollNo.Name].Value);
+					FeeBatchFinancialYearId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColFeeBatchFinancialYearId.Name].Value);
+					MotherTongueId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColMotherTongueId.Name].Value);
+					MediumId = Convert.ToInt32(gvStudentsList.Rows[i].Cells[gvColMediumId.Name].Value);
+					MobileNo = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColMobileNo.Name].Value);
+					PhoneNo = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColPhoneNo.Name].Value);
+					EmailId = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColEmailId.Name].Value);
+					StudentId = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColStudentId.Name].Value);
+					AdharCardNo = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColAdharCardNo.Name].Value);
+					APAARId = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColAPAARId.Name].Value);
+					PermanentEducationNo = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColPermanentEducationNo.Name].Value);
+					PENNo = Convert.ToString(gvStudentsList.Rows[i].Cells[gvColPENNo.Name].Value);
 					// The school type is taken from the combo at save time, not from the row.
 					// cbxScoolType must still hold the type the grid was loaded with.
 					clsStudentInformation.fnUpdateStudentInformationNoPhoto(SrNo, StudentSrNo, RegNo, FirstName, FatherName, LastName, MotherName, PAddress, PAddressStateId, PAddressDistrictId, PAddressTalukaId, CAddress, CAddressStateId, CAddressDistrictId, CAddressTalukaId, SchoolBus, VillageId, CasteId, CasteReligionId, CasteSubReligionId, CasteGroupId, GenderId, BirthDay, BirthMonth, BirthYear, BirthPlace, BirthStateId, BirthDistrictId, BirthTalukaId, PreviousSchool, PreviousStandard, AdmissionDate, AdmissionStandard, LeaveDate, LeaveStandard, LeaveMonth, LeaveYear, ProgressId, ConductId, LeaveReason, FeeConcision, FeeId, Remark, FeeBalance, FeeRecieved, FeeopeningBalance, FeeOpeningYearId, SchoolLeave, SNKK, CurrentStandard, CurrentDivision, CurrentRollNo, FeeBatchFinancialYearId, MotherTongueId, MediumId, MobileNo, PhoneNo, EmailId, StudentId, AdharCardNo, APAARId, PermanentEducationNo, PENNo, Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId, DateTime.Now, Shared.LoginUserId, DateTime.Now, Shared.LoginUserId);
@@ -269,16 +269,16 @@ namespace ZalriRio
 		/// Commits any open cell edit when the pointer leaves the grid, so the save loop reads the
 		/// typed value rather than the value held before the edit.
 		/// </summary>
-		private void gvVouchersList_MouseLeave(object sender,EventArgs e)
+		private void gvStudentsList_MouseLeave(object sender,EventArgs e)
 		{
-			gvVouchersList.EndEdit();
+			gvStudentsList.EndEdit();
 		}
        
 		/// <summary>
 		/// Left empty so the grid does not raise its default error dialog. That dialog appears, for
 		/// example, when a combo cell holds an id that is not in that column's item list.
 		/// </summary>
-		private void gvVouchersList_DataError(object sender,DataGridViewDataErrorEventArgs e)
+		private void gvStudentsList_DataError(object sender,DataGridViewDataErrorEventArgs e)
 		{
 		}
 		
@@ -286,11 +286,11 @@ namespace ZalriRio
 		/// Fires for an edit to any cell of the row. It reloads the birth-district list from that
 		/// row's birth state, but only after Load has finished (x is 1).
 		/// </summary>
-		private void gvVouchersList_CellValueChanged(object sender,DataGridViewCellEventArgs e)
+		private void gvStudentsList_CellValueChanged(object sender,DataGridViewCellEventArgs e)
 		{
 			if(x==1)
 			{
-				BirthStateId=Convert.ToInt32(gvVouchersList.Rows[e.RowIndex].Cells[gvColBirthStateId.Name].Value);
+				BirthStateId=Convert.ToInt32(gvStudentsList.Rows[e.RowIndex].Cells[gvColBirthStateId.Name].Value);
 				if(Settings.LanguageIdGeneralRegister==2)
 					DropDownItems.fnReadDistrictsEng(gvColBirthDistrictId,BirthStateId);
 				else
@@ -301,7 +301,7 @@ namespace ZalriRio
 		/// The grid reuses one editing control. DropDown style with Suggest lets the user type part
 		/// of an item and pick from the filtered list instead of scrolling.
 		/// </summary>
-		private void gvVouchersList_EditingControlShowing(object sender,DataGridViewEditingControlShowingEventArgs e)
+		private void gvStudentsList_EditingControlShowing(object sender,DataGridViewEditingControlShowingEventArgs e)
 		{
 			if(e.Control is DataGridViewComboBoxEditingControl )
 			{
@@ -331,7 +331,7 @@ namespace ZalriRio
 			dt = MySQL_Helper.GetDataSet(CommandType.Text, "Select StudentSrNo,CAST(RegisterNo AS UNSIGNED) AS RegisterNo,FirstName,FatherName,LastName,MotherName,PAddress,PAddressStateId,PAddressDistrictId,PAddressTalukaId,CAddress,CAddressStateId,CAddressDistrictId,CAddressTalukaId,SchoolBus,VillageId,CasteId,CasteReligionId,CasteSubReligionId,CasteGroupId,GenderId,BirthDay,BirthMonth,BirthYear,BirthPlace,BirthStateId,BirthDistrictId,BirthTalukaId,PreviousSchool,PreviousStandardId,AdmissionDate,AdmissionStandard,LeaveDate,LeaveStandard,LeaveMonth,LeaveYear,ProgressId,ConductId,LeaveReason,FeeConcision,FeeId,Remark,FeeBalance,FeeRecieved,FeeopeningBalance,FeeOpeningYearId,SchoolLeave,SNKK,CurrentStandard,CurrentDivision,CurrentRollNo,FeeBatchFinancialYearId,MotherTongueId,MediumId,MobileNo,PhoneNo,EmailId,StudentId,AdharCardNo,APAARId,PermanentEducationNo,PENNo,SrNo from StudentInformation Where SchoolTypeId=@SchoolTypeId and SchoolId=@SchoolId ORDER BY RegisterNo", "StudentInformation", parameters).Tables[0];
 			// After this, dt and the grid share the same rows, which the count in btnUpdate_Click
 			// depends on.
-			gvVouchersList.DataSource = dt;
+			gvStudentsList.DataSource = dt;
 		}
 		#endregion
 
@@ -408,7 +408,7 @@ namespace ZalriRio
 			this.label15 = new System.Windows.Forms.Label();
 			this.btnUpdate = new Krypton.Toolkit.KryptonButton();
 			this.btnClose = new Krypton.Toolkit.KryptonButton();
-			this.gvVouchersList = new Krypton.Toolkit.KryptonDataGridView();
+			this.gvStudentsList = new Krypton.Toolkit.KryptonDataGridView();
 			this.cbxScoolType = new System.Windows.Forms.ComboBox();
 			this.label12 = new System.Windows.Forms.Label();
 			this.lblMessage = new System.Windows.Forms.Label();
@@ -475,7 +475,7 @@ namespace ZalriRio
 			this.gvColPermanentEducationNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.gvColPENNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.gvColSrNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			((System.ComponentModel.ISupportInitialize)(this.gvVouchersList)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.gvStudentsList)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// label15
@@ -525,16 +525,16 @@ namespace ZalriRio
 			this.btnClose.Values.Text = "&Close";
 			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
 			// 
-			// gvVouchersList
+			// gvStudentsList
 			// 
-			this.gvVouchersList.AllowUserToAddRows = false;
-			this.gvVouchersList.AllowUserToDeleteRows = false;
-			this.gvVouchersList.AllowUserToOrderColumns = true;
-			this.gvVouchersList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.gvStudentsList.AllowUserToAddRows = false;
+			this.gvStudentsList.AllowUserToDeleteRows = false;
+			this.gvStudentsList.AllowUserToOrderColumns = true;
+			this.gvStudentsList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 			| System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.gvVouchersList.ColumnHeadersHeight = 25;
-			this.gvVouchersList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+			this.gvStudentsList.ColumnHeadersHeight = 25;
+			this.gvStudentsList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
 			this.gvColStudentSrNo,
 			this.gvColRegNo,
 			this.gvColFirstName,
@@ -598,24 +598,24 @@ namespace ZalriRio
 			this.gvColPermanentEducationNo,
 			this.gvColPENNo,
 			this.gvColSrNo});
-			this.gvVouchersList.Location = new System.Drawing.Point(6, 74);
-			this.gvVouchersList.Name = "gvVouchersList";
-			this.gvVouchersList.RowHeadersWidth = 25;
+			this.gvStudentsList.Location = new System.Drawing.Point(6, 74);
+			this.gvStudentsList.Name = "gvStudentsList";
+			this.gvStudentsList.RowHeadersWidth = 25;
 			dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(252)))), ((int)(((byte)(252)))));
 			dataGridViewCellStyle1.Font = new System.Drawing.Font("Arial Unicode MS", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.gvVouchersList.RowsDefaultCellStyle = dataGridViewCellStyle1;
-			this.gvVouchersList.Size = new System.Drawing.Size(940, 431);
-			this.gvVouchersList.StateCommon.BackStyle = Krypton.Toolkit.PaletteBackStyle.GridBackgroundList;
-			this.gvVouchersList.StateCommon.HeaderColumn.Content.MultiLine = Krypton.Toolkit.InheritBool.True;
-			this.gvVouchersList.StateCommon.HeaderColumn.Content.MultiLineH = Krypton.Toolkit.PaletteRelativeAlign.Center;
-			this.gvVouchersList.StateCommon.HeaderColumn.Content.TextH = Krypton.Toolkit.PaletteRelativeAlign.Center;
-			this.gvVouchersList.StateCommon.HeaderColumn.Content.TextV = Krypton.Toolkit.PaletteRelativeAlign.Center;
-			this.gvVouchersList.TabIndex = 43;
-			this.gvVouchersList.TabStop = false;
-			this.gvVouchersList.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvVouchersList_CellValueChanged);
-			this.gvVouchersList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.gvVouchersList_DataError);
-			this.gvVouchersList.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.gvVouchersList_EditingControlShowing);
-			this.gvVouchersList.MouseLeave += new System.EventHandler(this.gvVouchersList_MouseLeave);
+			this.gvStudentsList.RowsDefaultCellStyle = dataGridViewCellStyle1;
+			this.gvStudentsList.Size = new System.Drawing.Size(940, 431);
+			this.gvStudentsList.StateCommon.BackStyle = Krypton.Toolkit.PaletteBackStyle.GridBackgroundList;
+			this.gvStudentsList.StateCommon.HeaderColumn.Content.MultiLine = Krypton.Toolkit.InheritBool.True;
+			this.gvStudentsList.StateCommon.HeaderColumn.Content.MultiLineH = Krypton.Toolkit.PaletteRelativeAlign.Center;
+			this.gvStudentsList.StateCommon.HeaderColumn.Content.TextH = Krypton.Toolkit.PaletteRelativeAlign.Center;
+			this.gvStudentsList.StateCommon.HeaderColumn.Content.TextV = Krypton.Toolkit.PaletteRelativeAlign.Center;
+			this.gvStudentsList.TabIndex = 43;
+			this.gvStudentsList.TabStop = false;
+			this.gvStudentsList.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvStudentsList_CellValueChanged);
+			this.gvStudentsList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.gvStudentsList_DataError);
+			this.gvStudentsList.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.gvStudentsList_EditingControlShowing);
+			this.gvStudentsList.MouseLeave += new System.EventHandler(this.gvStudentsList_MouseLeave);
 			// 
 			// cbxScoolType
 			// 
@@ -1314,7 +1314,7 @@ namespace ZalriRio
 			this.Controls.Add(this.lblMessage);
 			this.Controls.Add(this.cbxScoolType);
 			this.Controls.Add(this.label12);
-			this.Controls.Add(this.gvVouchersList);
+			this.Controls.Add(this.gvStudentsList);
 			this.Controls.Add(this.btnClose);
 			this.Controls.Add(this.btnUpdate);
 			this.Controls.Add(this.label15);
@@ -1327,7 +1327,7 @@ namespace ZalriRio
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "विद्यार्थ्यांची माहिती बदलणे / Student Information Update";
 			this.Load += new System.EventHandler(this.Ledgers_Load);
-			((System.ComponentModel.ISupportInitialize)(this.gvVouchersList)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.gvStudentsList)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
@@ -1335,7 +1335,7 @@ namespace ZalriRio
 		private System.Windows.Forms.Label label15;
 		private Krypton.Toolkit.KryptonButton btnUpdate;
 		private Krypton.Toolkit.KryptonButton btnClose;
-		private Krypton.Toolkit.KryptonDataGridView gvVouchersList;
+		private Krypton.Toolkit.KryptonDataGridView gvStudentsList;
 		private System.Windows.Forms.ComboBox cbxScoolType;
 		private System.Windows.Forms.Label label12;
 		private System.Windows.Forms.Label lblMessage;

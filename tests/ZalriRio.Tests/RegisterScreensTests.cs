@@ -249,7 +249,7 @@ namespace ZalriRio.Tests
             {
                 f.Show();
                 fnGet<ComboBox>(f, "cbxScoolType").SelectedValue = type;
-                DataGridViewRow[] rows = fnGet<DataGridView>(f, "gvVouchersList").Rows.Cast<DataGridViewRow>().ToArray();
+                DataGridViewRow[] rows = fnGet<DataGridView>(f, "gvStudentsList").Rows.Cast<DataGridViewRow>().ToArray();
                 DataGridViewRow row = rows.Single(r => r.Cells["gvColRegNo"].Value.ToString() == regNo);
                 row.Cells["gvColFirstName"].Value = "Sarita";
                 row.Cells["gvColLReason"].Value = "Migration";
@@ -311,7 +311,7 @@ namespace ZalriRio.Tests
                 f.Show();
                 fnGet<ComboBox>(f, "cbxScoolType").SelectedValue = type;
                 fnGet<CheckBox>(f, "chkSelectAll").Checked = false;
-                DataGridViewRow row = fnGet<DataGridView>(f, "gvVouchersList").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gvColRegNo"].Value.ToString() == chosen);
+                DataGridViewRow row = fnGet<DataGridView>(f, "gvStudentsList").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gvColRegNo"].Value.ToString() == chosen);
                 row.Cells["gvColSelect"].Value = true;
                 fnGet<TextBox>(f, "txtJavakNo").Text = "J-12";
                 fnClick(f, "btnPrint");
@@ -437,7 +437,7 @@ namespace ZalriRio.Tests
             {
                 f.Show();
                 fnGet<ComboBox>(f, "cbxScoolType").SelectedValue = type;
-                DataGridViewRow row = fnGet<DataGridView>(f, "gvVouchersList").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gvColRegNo"].Value.ToString() == regNo);
+                DataGridViewRow row = fnGet<DataGridView>(f, "gvStudentsList").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gvColRegNo"].Value.ToString() == regNo);
                 row.Cells["gvColFirstName"].Value = "Ujjwala";
                 row.Cells["gvcolRollNo"].Value = 21;
                 fnClick(f, "btnUpdate");
