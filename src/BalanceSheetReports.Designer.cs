@@ -171,7 +171,7 @@ namespace ZalriRio
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ताळेबंद पत्रक रिपोर्ट्स / Balance Sheet Reports";
-            this.Load += new System.EventHandler(this.CashBookReports_Load);
+            this.Load += new System.EventHandler(this.BalanceSheetReports_Load);
             this.pnlBetweenDates.ResumeLayout(false);
             this.pnlBetweenDates.PerformLayout();
             this.ResumeLayout(false);

@@ -25,7 +25,7 @@ namespace ZalriRio
             InitializeComponent();
         }
 
-        private void CashBookReports_Load(object sender, EventArgs e)
+        private void BalanceSheetReports_Load(object sender, EventArgs e)
         {
             this.Dock = DockStyle.Fill;
             

@@ -1122,7 +1122,7 @@ namespace ZalriRio
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Fee Collection";
-            this.Load += new System.EventHandler(this.FeeInfo_Load);
+            this.Load += new System.EventHandler(this.FeeInformatrion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FeeInfo_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.gvFeeInfo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvFeeTypes)).EndInit();

@@ -40,7 +40,7 @@ namespace ZalriRio
         /// The lists are filled while x is 0, so their SelectedIndexChanged handlers do not read
         /// data for a half-loaded form. fnNewFeeInfo ends with x = 1.
         /// </summary>
-        private void FeeInfo_Load(object sender, EventArgs e)
+        private void FeeInformatrion_Load(object sender, EventArgs e)
         {
             this.Dock = DockStyle.Fill; this.Palette = Program.RubiconKryptonPalette;
             DropDownItems.fnListStandard(cbxStandard); DropDownItems.fnListDivision(cbxDivision);

@@ -1173,7 +1173,7 @@ namespace ZalriRio
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GeneralRegister_FormClosing);
-            this.Load += new System.EventHandler(this.LeavingCertificate_Load);
+            this.Load += new System.EventHandler(this.GeneralRegister_Load);
             this.gbxGeneralRegister.ResumeLayout(false);
             this.gbxGeneralRegister.PerformLayout();
             this.gbxPhoto.ResumeLayout(false);

@@ -40,7 +40,7 @@ namespace ZalriRio
         /// Form load. The language is chosen first so that the labels, fonts and language-specific
         /// drop-downs match; the shared lists are then filled and a blank record is prepared.
         /// </summary>
-        private void LeavingCertificate_Load(object sender, EventArgs e)
+        private void GeneralRegister_Load(object sender, EventArgs e)
         {
             this.Dock = DockStyle.Fill;
 

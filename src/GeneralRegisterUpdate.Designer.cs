@@ -666,7 +666,7 @@ namespace ZalriRio
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "जनरल रजिस्टर बदलणे / General Register Update";
-            this.Load += new System.EventHandler(this.Ledgers_Load);
+            this.Load += new System.EventHandler(this.GeneralRegisterUpdate_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gvStudentsList)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

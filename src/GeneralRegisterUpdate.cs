@@ -37,7 +37,7 @@ namespace ZalriRio
 
         #region Form Events
 
-        private void Ledgers_Load(object sender, EventArgs e)
+        private void GeneralRegisterUpdate_Load(object sender, EventArgs e)
         {
             this.Dock = DockStyle.Fill;
             this.Palette = Program.PriletorKryptonPalette;

@@ -211,7 +211,7 @@ namespace ZalriRio
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "नफा तॊटा पत्रक रिपोर्ट्स / Income Expenditure Reports";
-            this.Load += new System.EventHandler(this.CashBookReports_Load);
+            this.Load += new System.EventHandler(this.IncomeExpenditureReports_Load);
             this.pnlBetweenDates.ResumeLayout(false);
             this.pnlBetweenDates.PerformLayout();
             this.ResumeLayout(false);

@@ -14,7 +14,7 @@ namespace ZalriRio
         {
             InitializeComponent();
         }
-        private void CashBookReports_Load(object sender, EventArgs e)
+        private void IncomeExpenditureReports_Load(object sender, EventArgs e)
         {
             Dock = System.Windows.Forms.DockStyle.Fill;
             this.Palette = Program.PriletorKryptonPalette;

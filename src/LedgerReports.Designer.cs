@@ -258,7 +258,7 @@ namespace ZalriRio
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "लेजर  रिपोर्ट्स/ Ledger Reports";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.LedgerReports_FormClosed);
-            this.Load += new System.EventHandler(this.CashBookReports_Load);
+            this.Load += new System.EventHandler(this.LedgerReports_Load);
             this.pnlBetweenDates.ResumeLayout(false);
             this.pnlBetweenDates.PerformLayout();
             this.ResumeLayout(false);

@@ -27,7 +27,7 @@ namespace ZalriRio
 
         //***********************************FORM LOAD FUNCTION START****************************************//
 
-        private void CashBookReports_Load(object sender, EventArgs e)
+        private void LedgerReports_Load(object sender, EventArgs e)
         {
             this.Dock = DockStyle.Fill;
             this.Palette = Program.RubiconKryptonPalette;

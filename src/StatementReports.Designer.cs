@@ -238,7 +238,7 @@ namespace ZalriRio
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "स्टेटमेंट रिपोर्ट्स /  Statement Reports";
-            this.Load += new System.EventHandler(this.CashBookReports_Load);
+            this.Load += new System.EventHandler(this.StatementReports_Load);
             this.pnlBetweenDates.ResumeLayout(false);
             this.pnlBetweenDates.PerformLayout();
             this.ResumeLayout(false);

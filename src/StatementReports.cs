@@ -43,7 +43,7 @@ namespace ZalriRio
         /// and again when the report is built, so both must see the same value or the combo
         /// contents and the procedure chosen will disagree.
         /// </summary>
-        private void CashBookReports_Load(object sender, EventArgs e)
+        private void StatementReports_Load(object sender, EventArgs e)
         {
             this.Dock = DockStyle.Fill;
             this.Palette = Program.RubiconKryptonPalette;

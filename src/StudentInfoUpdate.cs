@@ -53,7 +53,7 @@ namespace ZalriRio
 		string EmailId = "", StudentId = "", AdharCardNo = "", APAARId = "", PermanentEducationNo = "";
 		string PENNo = "";
 		#region Fill DropDownItems
-		private void Ledgers_Load(object sender,EventArgs e)
+		private void StudentInfoUpdate_Load(object sender,EventArgs e)
 		{
 			this.Dock=DockStyle.Fill;
 			this.Palette=Program.RubiconKryptonPalette;
@@ -1326,7 +1326,7 @@ namespace ZalriRio
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "विद्यार्थ्यांची माहिती बदलणे / Student Information Update";
-			this.Load += new System.EventHandler(this.Ledgers_Load);
+			this.Load += new System.EventHandler(this.StudentInfoUpdate_Load);
 			((System.ComponentModel.ISupportInitialize)(this.gvStudentsList)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();

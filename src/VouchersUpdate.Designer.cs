@@ -484,7 +484,7 @@ namespace ZalriRio
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "व्हावचर बदलणे / Vouchers Update";
-            this.Load += new System.EventHandler(this.Ledgers_Load);
+            this.Load += new System.EventHandler(this.VouchersUpdate_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gvVouchersList)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

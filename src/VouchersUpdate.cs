@@ -37,7 +37,7 @@ namespace ZalriRio
             InitializeComponent();
         }
 
-        private void Ledgers_Load(object sender, EventArgs e)
+        private void VouchersUpdate_Load(object sender, EventArgs e)
         {
             this.Dock = DockStyle.Fill;
             this.Palette = Program.RubiconKryptonPalette;
