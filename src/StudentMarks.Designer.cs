@@ -258,7 +258,7 @@ namespace ZalriRio
             this.gvStudentMarks.StateCommon.HeaderColumn.Content.TextV = Krypton.Toolkit.PaletteRelativeAlign.Center;
             this.gvStudentMarks.TabIndex = 78;
             this.gvStudentMarks.TabStop = false;
-            this.gvStudentMarks.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvDivisionlist_CellClick_1);
+            this.gvStudentMarks.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gvStudentMarks_CellClick);
             // 
             // label2
             // 

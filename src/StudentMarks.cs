@@ -433,7 +433,7 @@ namespace ZalriRio
         /// <summary>
         /// fnBind already calls fnClearBind, so this second call finds nothing to clear.
         /// </summary>
-        private void gvDivisionlist_CellClick_1(object sender, DataGridViewCellEventArgs e)
+        private void gvStudentMarks_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             fnBind();
             fnClearBind();

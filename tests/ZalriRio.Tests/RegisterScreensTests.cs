@@ -505,7 +505,7 @@ namespace ZalriRio.Tests
                 DataGridView list = fnGet<DataGridView>(f, "gvStudentMarks");
                 DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["Column100"].Value) == smId);
                 list.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                f.GetType().GetMethod("gvDivisionlist_CellClick_1", Member).Invoke(f, new object[] { list, new DataGridViewCellEventArgs(0, row.Index) });
+                f.GetType().GetMethod("gvStudentMarks_CellClick", Member).Invoke(f, new object[] { list, new DataGridViewCellEventArgs(0, row.Index) });
                 Assert.Equal(day, fnGet<DateTimePicker>(f, "dtpSMDate").Value.Date);
                 Assert.Equal(1, fnGet<DataGridView>(f, "gvMarks").Rows.Count);
                 fnGet<DataGridView>(f, "gvMarks").Rows[0].Cells["gvcolMarksSecured"].Value = 60;
