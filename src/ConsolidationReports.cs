@@ -231,9 +231,8 @@ namespace ZalriRio
                 new MySqlParameter("@SansthaId", Shared.SansthaId));
             while (myReaderSchoolInfo.Read())
             {
-                // The four personal-account totals are reset for each school and again for each
-                // Rojkird at line 221. So the rows written after the Rojkird loop hold only what
-                // was added since the last reset.
+                // The four personal-account totals are reset for each school only, so the rows
+                // written after the Rojkird loop hold the totals of all its Rojkirds.
                 ToBeRecoveredLeft = 0;
                 ToBeReturnedLeft = 0;
                 ToBeRecoveredRight = 0;
@@ -247,10 +246,6 @@ namespace ZalriRio
                     new MySqlParameter("@SchoolId", SchoolId));
                 while (myReaderRojkird.Read())
                 {
-                    ToBeRecoveredLeft = 0;
-                    ToBeReturnedLeft = 0;
-                    ToBeRecoveredRight = 0;
-                    ToBeReturnedRight = 0;
                     RojkirdId = Convert.ToInt32(myReaderRojkird[0]);
 
                     // The filter on LedgerOpBal columns in the WHERE clause means only ledgers

@@ -181,6 +181,34 @@ namespace ZalriRio.Tests
             }
         }
 
+        [Fact]
+        public void ConsolidationAddsThePersonalAccountsOfEveryCashBookOfTheSchool()
+        {
+            Session.fnStart();
+            int group = clsLedgerGruops.fnGetMaxLedgerGroupId(Shared.SansthaId);
+            Assert.True(clsLedgerGruops.fnInsertLedgerGroups(group, "गट " + group, "Group " + group, 1, Shared.SansthaId, group));
+            int personal = clsLedgers.fnGetMaxLedgerId(Shared.SansthaId);
+            Assert.True(clsLedgers.fnInsertLedgers(personal, clsLedgers.fnGetMaxLedgerSrNo(Shared.SansthaId), "खाते " + personal, "Ledger " + personal, 1, 1, group, true, 1, false, 0, personal, Shared.SansthaId));
+            int earlier = fnCashBook(), later = fnCashBook();
+            Assert.True(clsLedgerOpBal.fnInsertLedgerOpBal(personal, 0, 2, Shared.SchoolId, earlier, true));
+            Assert.True(clsLedgerOpBal.fnInsertLedgerOpBal(personal, 0, 2, Shared.SchoolId, later, true));
+            double before = fnPersonalLeftTotal();
+
+            // A movement in the earlier cash book counts, though a later one follows it.
+            fnSave(From, 300, 1, 1, personal, earlier);
+            Assert.Equal(before + 300, fnPersonalLeftTotal());
+        }
+
+        /// <summary>
+        /// Runs the consolidation and sums the left-hand personal-account rows of this school.
+        /// </summary>
+        static double fnPersonalLeftTotal()
+        {
+            ConsolidationReports.fnCreateDataForConsolidationReport(From, To);
+            return Convert.ToDouble(MySQL_Helper.ExecuteScalar(CommandType.Text, "Select IFNULL(SUM(ClosingBalance),0) from TempLedgers Where PersonalAc=1 and ClDrCrId=1 and SchoolId=@pSchoolId and UserId=@pUserId",
+                new MySqlParameter("pSchoolId", Shared.SchoolId), new MySqlParameter("pUserId", Shared.LoginUserId)));
+        }
+
         static DataRow fnLeavingCertificate()
         {
             CrystalReportViewer viewer = new CrystalReportViewer();
