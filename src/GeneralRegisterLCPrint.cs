@@ -325,10 +325,10 @@ namespace ZalriRio
 
             x = 1;
 
-            // RegNo is cast to a number so that ORDER BY uses the numeric alias, putting 9 before
-            // 10 rather than sorting as text. The constant 1 AS GRSelect makes every row start
+            // RegNo is read as stored, for the certificate, and rows sort by its number, putting 9
+            // before 10 rather than sorting as text. The constant 1 AS GRSelect makes every row start
             // ticked, matching the Select All box set just above.
-            dt = MySQL_Helper.GetDataSet(CommandType.Text, "Select 1 AS GRSelect,SrNo,CAST(RegNo AS UNSIGNED) AS RegNo,FirstName,FatherName,LastName,MotherName,Address,Gender,NID,Cast,CastInShort,BPlace,BDay,BMonth,BYear,StudentId,AdharCardNo,PermanentEducationNo,PENNo,PreSchool,PreStd,SEntryDate,FeeID,Std,Progress,Conduct,SLeaveDate,LStd,LMonth,LYear,LReason,CurrentStandard,CurrentDivision,FeeConcision,Remark,FeeBalance,FeeRecieved,SNKK,MotherTongueId from GeneralRegister Where SchoolType=" + Convert.ToInt32(cbxScoolType.SelectedValue) + " and SchoolId=" + Shared.SchoolId + " ORDER BY RegNo", "GeneralRegister", new MySqlParameter[0]).Tables[0];
+            dt = MySQL_Helper.GetDataSet(CommandType.Text, "Select 1 AS GRSelect,SrNo,RegNo,FirstName,FatherName,LastName,MotherName,Address,Gender,NID,Cast,CastInShort,BPlace,BDay,BMonth,BYear,StudentId,AdharCardNo,PermanentEducationNo,PENNo,PreSchool,PreStd,SEntryDate,FeeID,Std,Progress,Conduct,SLeaveDate,LStd,LMonth,LYear,LReason,CurrentStandard,CurrentDivision,FeeConcision,Remark,FeeBalance,FeeRecieved,SNKK,MotherTongueId from GeneralRegister Where SchoolType=" + Convert.ToInt32(cbxScoolType.SelectedValue) + " and SchoolId=" + Shared.SchoolId + " ORDER BY CAST(RegNo AS UNSIGNED)", "GeneralRegister", new MySqlParameter[0]).Tables[0];
 
             gvStudentsList.DataSource = dt;
            

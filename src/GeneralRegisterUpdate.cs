@@ -229,15 +229,14 @@ namespace ZalriRio
         /// </summary>
         private void fnReadData()
         {
-            // RegNo is cast to a number, and MySQL resolves ORDER BY RegNo to this alias, so rows
-            // sort numerically (9 before 10) instead of as text ("10" before "9"). The alias still
-            // binds to gvColRegNo by name.
-            dt = MySQL_Helper.GetDataSet(CommandType.Text, @"Select SrNo,CAST(RegNo AS UNSIGNED) AS RegNo,FirstName,FatherName,LastName,MotherName,Address,Gender,
+            // RegNo is read as stored, because Update writes it back, and rows sort by its number
+            // (9 before 10) instead of as text ("10" before "9").
+            dt = MySQL_Helper.GetDataSet(CommandType.Text, @"Select SrNo,RegNo,FirstName,FatherName,LastName,MotherName,Address,Gender,
 NID,Cast,CastInShort,BPlace,BDay,BMonth,BYear,StudentId,AdharCardNo,PermanentEducationNo,PENNo,
 PreSchool,PreStd,SEntryDate,FeeID,Std,Progress,Conduct,SLeaveDate,LStd,LMonth,LYear,LReason,
 CurrentStandard,CurrentDivision,FeeConcision,Remark,FeeBalance,FeeRecieved,SNKK,MotherTongueId from GeneralRegister 
 Where SchoolType=" + Convert.ToInt32(cbxScoolType.SelectedValue).ToString() + " and SchoolId=" + Shared.SchoolId.ToString() +
-                " ORDER BY RegNo", "GeneralRegister").Tables[0];
+                " ORDER BY CAST(RegNo AS UNSIGNED)", "GeneralRegister").Tables[0];
             gvStudentsList.DataSource = dt;
         }
 
