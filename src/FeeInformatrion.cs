@@ -446,6 +446,7 @@ namespace ZalriRio
                 FeeTypeId =Convert.ToInt32(rd["FeeTypeId"]);
                 FeeRecieptNo =Convert.ToInt32(rd["FeeRecieptNo"]);
                 SrNo =Convert.ToInt32(rd["SrNo"]);
+                FeeBalance = FeeReceiptReports.fnGetStudentFeeBalance(Convert.ToDateTime(dtpFeeDate.Text), Convert.ToInt32(cbxFeeGroupId.SelectedValue), FeeTypeId, Convert.ToInt32(txtStudentRegNo.Text));
                 row = new object[] {FeeTypeName,FeeAmount,FeeTypeId,FeeRecieptNo,SrNo,FeeBalance};
                 gvFeeTypes.Rows.Add(row);
             }
@@ -458,6 +459,7 @@ namespace ZalriRio
             {
                 FeeTypeName =Convert.ToString(rd1["FeeTypeName"]);
                 FeeTypeId =Convert.ToInt32(rd1["FeeTypeId"]);
+                FeeBalance = FeeReceiptReports.fnGetStudentFeeBalance(Convert.ToDateTime(dtpFeeDate.Text), Convert.ToInt32(cbxFeeGroupId.SelectedValue), FeeTypeId, Convert.ToInt32(txtStudentRegNo.Text));
                 row = new object[] {FeeTypeName, 0, FeeTypeId, FeeRecieptNo, SrNo, FeeBalance };
                 gvFeeTypes.Rows.Add(row);
             }
