@@ -176,8 +176,8 @@ namespace ZalriRio
 
         /// <summary>
         /// This renumbers every row of one voucher: all rows with that number, type and cashbook in
-        /// the current period for this school. It returns true when at least one row changed. Any
-        /// exception yields false instead of being thrown.
+        /// the current period for this school. It returns true when at least one row changed. An
+        /// exception is passed on, so btnUpdate_Click reports that the numbers were not changed.
         /// </summary>
         public static Boolean fnUpdateVoucherNo(int oldtransNo, int newtransno, int transtype, int rojkird)
         {
@@ -195,7 +195,7 @@ namespace ZalriRio
             }
             catch (Exception)
             {
-                return false;
+                throw;
             }
         }
 
