@@ -437,14 +437,15 @@ namespace ZalriRio
 
         /// <summary>
         /// Reads the gender id of one pupil in the current school. Since the key is RegisterNo with
-        /// SchoolTypeId, the same register number in another school type is a different pupil.
+        /// SchoolTypeId, the same register number in another school type is a different pupil. With
+        /// no such pupil the result is 0.
         /// </summary>
         public static int fnGetGenderId(int RegisterNo, int SchoolTypeId)
         {
             object ObjResult = MySQL_Helper.ExecuteScalar(CommandType.Text, "Select GenderId From StudentInformation where RegisterNo=" + RegisterNo.ToString() + " and SchoolTypeId=" + SchoolTypeId.ToString() + " and SchoolId=" + Shared.SchoolId.ToString());
             if (ObjResult == null)
             {
-                ObjResult = "R";
+                ObjResult = 0;
             }
             return Convert.ToInt32(ObjResult);
         }
