@@ -471,11 +471,11 @@ namespace ZalriRio
                 }
                 else
                 {
-                    // If no row matches, the fields stay blank. The buttons still switch to update
-                    // mode.
+                    // If no row matches, the fields stay blank, SrNo stays 0 and Update stays off.
+                    SrNo = 0;
                     fnReadStudentInfo(txtSearchRegisterNo.Text, Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
                     gbxGeneralRegister.Enabled = true;
-                    btnUpdate.Enabled = true;
+                    btnUpdate.Enabled = SrNo != 0;
                     btnSave.Enabled = false;
                 }
             }
@@ -518,7 +518,7 @@ namespace ZalriRio
 
         /// <summary>
         /// Fills the form from the first row returned for this register number and school type. If
-        /// there is no row, nothing changes, including SrNo.
+        /// there is no row, nothing changes, including SrNo. The reader is closed at the end.
         /// </summary>
         private void fnReadStudentInfo(String RegisterNo, Int32 SchoolType)
         {
@@ -633,6 +633,7 @@ namespace ZalriRio
                     dtpLeaveDate.Value = Convert.ToDateTime(dr["SLeaveDate"]);
                 }
             }
+            dr.Close();
         }
 
         /// <summary>
@@ -747,6 +748,11 @@ namespace ZalriRio
                 // search use the row's school type.
                 cbxSchoolTypeSearch.SelectedValue = Convert.ToInt32(gvList.Rows[rw].Cells[2].Value);
                 fnReadStudentInfo(regNo, Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
+                // The clicked pupil's own photo replaces the one shown, as after a search.
+                Photo.Image = null;
+                String ImgText = clsGeneralRegister.fnGetImage(txtRegNo.Text, Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId).ToString();
+                if (ImgText != "R" && ImgText != "")
+                    Photo.Image = TakePhoto.ImageFromByte((byte[])clsGeneralRegister.fnGetImage(txtRegNo.Text, Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId));
                 gbxGeneralRegister.Enabled = true;
                 btnUpdate.Enabled = true;
                 btnSave.Enabled = false;
@@ -925,6 +931,12 @@ namespace ZalriRio
             }
             else
             {
+                // A source that is still running is stopped before it is replaced.
+                if (videoSource != null && videoSource.IsRunning)
+                {
+                    videoSource.SignalToStop();
+                    videoSource.WaitForStop();
+                }
                 videoSource = new VideoCaptureDevice(videoDevices[0].MonikerString);
                 videoSource.Start();
                 videoSource.NewFrame += new NewFrameEventHandler(VideoSource_NewFrame);

@@ -647,7 +647,7 @@ namespace ZalriRio
            
 
             // A register-number search loads the record straight into the form and switches to
-            // update mode. The other search types only fill the grid, and a grid click then loads
+            // update mode when it finds one. The other search types only fill the grid, and a grid click then loads
             // the record.
             if (rbRegisterNo.Checked)
             {
@@ -655,9 +655,11 @@ namespace ZalriRio
                     MessageBox.Show("Enter Register No For Search", Shared.APPL_NAME, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 else
                 {
+                    // SrNo stays 0 when no record matches, and Update then stays off.
+                    SrNo = 0;
                     fnReadStudentInfo(Convert.ToInt32(txtSearchRegisterNo.Text), Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
                     gbxGeneralRegister.Enabled = true;
-                    btnUpdate.Enabled = true;
+                    btnUpdate.Enabled = SrNo != 0;
                     btnSave.Enabled = false;
                 }
             }
@@ -847,6 +849,14 @@ namespace ZalriRio
                     {
                         txtFeeopeningBalance.Text = objMySqlDataReader["FeeopeningBalance"].ToString();
                     }
+                    // Save stores the fee opening year as its list position, so it comes back the
+                    // same way.
+                    if (objMySqlDataReader["FeeOpeningYearId"].ToString() != "")
+                        cbxFeeOpeningYearId.SelectedIndex = Convert.ToInt32(objMySqlDataReader["FeeOpeningYearId"]);
+                    cbxVillageId.SelectedValue = objMySqlDataReader["VillageId"];
+                    chkSchoolBus.Checked = Convert.ToInt32(objMySqlDataReader["SchoolBus"]) == 1;
+                    cbxMedium.SelectedValue = objMySqlDataReader["MediumId"];
+                    cbxBatchYear.SelectedValue = objMySqlDataReader["FeeBatchFinancialYearId"];
                     cbxGender.SelectedValue = objMySqlDataReader["GenderId"];
                     // This reverses the SNKK encoding used on save. Any nonzero value ticks the
                     // leave box, and only 1 also ticks the name-dropped box. Example: 2 gives
@@ -879,6 +889,7 @@ namespace ZalriRio
                         dtpLeaveDate.Value = Convert.ToDateTime(objMySqlDataReader["LeaveDate"]);
 
                 }
+                objMySqlDataReader.Close();
             }
         }
         private void gvList_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -889,10 +900,14 @@ namespace ZalriRio
             // Cells[0] is the RegisterNo column and Cells[2] the SchoolTypeId column, in the order
             // the designer adds them.
             int id = Convert.ToInt32(gvList.Rows[rowindex].Cells[0].Value);
-            // The search combo is set from the row so the read uses that row's school type. No
-            // photo is loaded on a grid click.
+            // The search combo is set from the row so the read uses that row's school type. The
+            // clicked pupil's own photo replaces the one shown, as after a search.
             cbxSchoolTypeSearch.SelectedValue = Convert.ToInt32(gvList.Rows[rowindex].Cells[2].Value);
             fnReadStudentInfo(id, Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
+            Photo.Image = null;
+            var recimg = clsStudentInformation.fnGetImage(id, Convert.ToInt32(cbxScoolType.SelectedValue)).ToString();
+            if (recimg != "R" && recimg != "")
+                Photo.Image = TakePhoto.ImageFromByte((Byte[])clsStudentInformation.fnGetImage(id, Convert.ToInt32(cbxScoolType.SelectedValue)));
             gbxGeneralRegister.Enabled = true;
             btnUpdate.Enabled = true;
             btnSave.Enabled = false;
@@ -1165,6 +1180,12 @@ namespace ZalriRio
             }
             else
             {
+                // A source that is still running is stopped before it is replaced.
+                if (videoSource != null && videoSource.IsRunning)
+                {
+                    videoSource.SignalToStop();
+                    videoSource.WaitForStop();
+                }
                 videoSource = new VideoCaptureDevice(videoDevices[0].MonikerString);
                 videoSource.Start();
 

@@ -20,7 +20,7 @@ namespace ZalriRio
     {
         /// <summary>
         /// These values are not edited on the form but must still be passed to insert and update.
-        /// Both handlers overwrite them before each call.
+        /// Save resets them before its call; fnReadStudentInfo reads them back for Update.
         /// </summary>
         DateTime LeaveDate;
         int SrNo = 0;
@@ -513,29 +513,12 @@ namespace ZalriRio
                 try
                 {
                     byte[] ImageInByte = TakePhoto.ImageToByte(Photo.Image);
-                    // Update sends the same fixed zeros, empty strings and current time as Save,
-                    // so those columns are written with them on each update.
-                    this.PreviousStandard = 0;
-                    LStd = 0;
-                    LMonth = 0;
-                    LYear = 0;
-                    Progress = 0;
-                    Conduct = 0;
-                    FeeOpeningYearId = 0;
-                    SchoolLeave = 0;
-                    SNKK = 0;
-                    FeeBalance = 0.00;
-                    FeeRecieved = 0.00;
-                    FeeopeningBalance = 0.00;
-                    PreviousSchool = "";
-                    Reason = "";
-                    FeeConcision = "";
-                    Remark = "";
+                    // The values this form does not show are sent back as fnReadStudentInfo read
+                    // them, so the update keeps the stored leaving and fee details.
                     if (txtCurrentRollNo.Text == "")
                     {
                         txtCurrentRollNo.Text = "0";
                     }
-                    LeaveDate = System.DateTime.Now;
 
                     clsStudentInformation.fnUpdateStudentInformation(
                     SrNo
@@ -680,6 +663,10 @@ namespace ZalriRio
         private void txtRegNo_KeyPress(object sender, KeyPressEventArgs e)
         {
             Shared.fnValidateNumber(e, this.txtRegisterNo);
+        }
+        private void txtSearchRegisterNo_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            Shared.fnValidateNumber(e, txtSearchRegisterNo);
         }
 
         private void cbxPAddressStateId_SelectedIndexChanged(object sender, EventArgs e)
@@ -968,6 +955,12 @@ namespace ZalriRio
             {
                 // Each call stores a new device object in videoSource. btnClear_Click,
                 // btnSelect_Click and VideoSource_FramePhoto stop only the one held here.
+                // A source that is still running is stopped before it is replaced.
+                if (videoSource != null && videoSource.IsRunning)
+                {
+                    videoSource.SignalToStop();
+                    videoSource.WaitForStop();
+                }
                 videoSource = new VideoCaptureDevice(videoDevices[0].MonikerString);
                 videoSource.Start();
                 videoSource.NewFrame += new NewFrameEventHandler(this.VideoSource_NewFrame);
@@ -1065,8 +1058,9 @@ namespace ZalriRio
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            // A register number search loads one record into the form and switches to Update mode.
-            // The other options only fill gvList, and a row click then loads the record.
+            // A register number search loads one record into the form and switches to Update mode
+            // when it finds one. The other options only fill gvList, and a row click then loads
+            // the record.
             if (rbRegisterNo.Checked == true)
             {
                 if (txtSearchRegisterNo.Text == "")
@@ -1075,9 +1069,11 @@ namespace ZalriRio
                 }
                 else
                 {
+                    // SrNo stays 0 when no record matches, and Update then stays off.
+                    SrNo = 0;
                     fnReadStudentInfo(Convert.ToInt32(txtSearchRegisterNo.Text), Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
                     gbxGeneralRegister.Enabled = true;
-                    btnUpdate.Enabled = true;
+                    btnUpdate.Enabled = SrNo != 0;
                     btnSave.Enabled = false;
                 }
             }
@@ -1254,7 +1250,27 @@ namespace ZalriRio
                 txtAPAARId.Text = dr["APAARId"].ToString();
                 txtPermanentEducationNo.Text = dr["PermanentEducationNo"].ToString();
                 txtPENNo.Text = dr["PENNo"].ToString();
+                cbxBatchYear.SelectedValue = dr["FeeBatchFinancialYearId"];
+                // The values this form does not show, kept for btnUpdate_Click.
+                this.PreviousStandard = Convert.ToInt32(dr["PreviousStandardId"]);
+                LStd = Convert.ToInt32(dr["LeaveStandard"]);
+                LMonth = Convert.ToInt32(dr["LeaveMonth"]);
+                LYear = Convert.ToInt32(dr["LeaveYear"]);
+                Progress = Convert.ToInt32(dr["ProgressId"]);
+                Conduct = Convert.ToInt32(dr["ConductId"]);
+                FeeOpeningYearId = Convert.ToInt32(dr["FeeOpeningYearId"]);
+                SchoolLeave = Convert.ToInt32(dr["SchoolLeave"]);
+                SNKK = Convert.ToInt32(dr["SNKK"]);
+                FeeBalance = Convert.ToDouble(dr["FeeBalance"]);
+                FeeRecieved = Convert.ToDouble(dr["FeeRecieved"]);
+                FeeopeningBalance = Convert.ToDouble(dr["FeeopeningBalance"]);
+                PreviousSchool = dr["PreviousSchool"].ToString();
+                Reason = dr["LeaveReason"].ToString();
+                FeeConcision = dr["FeeConcision"].ToString();
+                Remark = dr["Remark"].ToString();
+                LeaveDate = Convert.ToDateTime(dr["LeaveDate"]);
             }
+            dr.Close();
         }
 
         private void rbAPAARId_CheckedChanged(object sender, EventArgs e)
@@ -1367,6 +1383,13 @@ namespace ZalriRio
                 // an id missing from that list reaches fnReadStudentInfo as 0.
                 cbxSchoolTypeSearch.SelectedValue = Convert.ToInt32(gvList.Rows[RowPos].Cells[2].Value);
                 fnReadStudentInfo(RegNo, Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
+                // The clicked pupil's own photo replaces the one shown, as after a search.
+                Photo.Image = null;
+                String str = clsStudentInformation.fnGetImage(RegNo, Convert.ToInt32(cbxScoolType.SelectedValue)).ToString();
+                if (str != "R" && str != "")
+                {
+                    this.Photo.Image = TakePhoto.ImageFromByte((byte[])clsStudentInformation.fnGetImage(RegNo, Convert.ToInt32(cbxScoolType.SelectedValue)));
+                }
                 gbxGeneralRegister.Enabled = true;
                 btnUpdate.Enabled = true;
                 btnSave.Enabled = false;
@@ -2765,6 +2788,7 @@ namespace ZalriRio
             resources.ApplyResources(this.txtSearchRegisterNo, "txtSearchRegisterNo");
             this.txtSearchRegisterNo.Name = "txtSearchRegisterNo";
             this.txtSearchRegisterNo.TabStop = false;
+            this.txtSearchRegisterNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSearchRegisterNo_KeyPress);
             // 
             // btnStudentFeeInfo
             // 

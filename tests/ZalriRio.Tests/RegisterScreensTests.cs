@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
+using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace ZalriRio.Tests
@@ -51,6 +52,16 @@ namespace ZalriRio.Tests
             Assert.Equal("Sunita", fnGet<TextBox>(f, "txtFirstName").Text);
             Assert.Equal(new Size(40, 30), fnGet<PictureBox>(f, "Photo").Image.Size);
             Assert.True(fnGet<Button>(f, "btnUpdate").Enabled);
+
+            // A number with no admission leaves Update off; a pupil clicked in the name list
+            // shows its own photo.
+            fnSearch(f, "-1", type);
+            Assert.False(fnGet<Button>(f, "btnUpdate").Enabled);
+            fnGet<RadioButton>(f, "rbStudentName").Checked = true;
+            fnGet<TextBox>(f, "txtSearchStudentName").Text = "Sunita";
+            fnClick(f, "btnSearch");
+            fnClickRow(f, regNo);
+            Assert.Equal(new Size(40, 30), fnGet<PictureBox>(f, "Photo").Image.Size);
             f.Dispose();
         }
 
@@ -244,6 +255,8 @@ namespace ZalriRio.Tests
             string regNo = fnAdmit(type, "Sarika", true);
             // A pupil still at school has no leaving details: only the first part is saved.
             string stays = fnAdmit(type, "Kavita", false);
+            // A register number with a letter is written back as it is.
+            string lettered = fnAdmit(type, "Komal", false, "A");
             GeneralRegisterUpdate f = new GeneralRegisterUpdate();
             List<string> messages = Session.fnAnswer(() =>
             {
@@ -254,6 +267,7 @@ namespace ZalriRio.Tests
                 row.Cells["gvColFirstName"].Value = "Sarita";
                 row.Cells["gvColLReason"].Value = "Migration";
                 rows.Single(r => r.Cells["gvColRegNo"].Value.ToString() == stays).Cells["gvColFirstName"].Value = "Kavya";
+                rows.Single(r => r.Cells["gvColRegNo"].Value.ToString() == lettered).Cells["gvColFirstName"].Value = "Komala";
                 fnClick(f, "btnUpdate");
             });
             f.Dispose();
@@ -263,6 +277,7 @@ namespace ZalriRio.Tests
             Assert.Equal(new object[] { "Sarita", "Migration" }, new[] { saved["FirstName"], saved["LReason"] });
             saved = fnRegisterRow(stays, type);
             Assert.Equal(new object[] { "Kavya", DBNull.Value, DBNull.Value }, new[] { saved["FirstName"], saved["SLeaveDate"], saved["Progress"] });
+            Assert.Equal("Komala", fnRegisterRow(lettered, type)["FirstName"]);
         }
 
         [Fact]
@@ -366,6 +381,45 @@ namespace ZalriRio.Tests
         }
 
         [Fact]
+        public void StudentInformationUpdatesThePupilClickedInTheListWithWhatItHolds()
+        {
+            Session.fnStart();
+            int type = fnSchoolType();
+            fnBatchYear();
+            string withPhoto = fnEnrol(type, "Gayatri", 0, 0, 3);
+            Session.fnExec("Update StudentInformation Set Photo=@pPhoto Where RegisterNo=@pRegisterNo and SchoolTypeId=@pType and SchoolId=@pSchoolId",
+                new MySqlParameter("pPhoto", TakePhoto.ImageToByte(new Bitmap(40, 30))), new MySqlParameter("pRegisterNo", withPhoto), new MySqlParameter("pType", type), new MySqlParameter("pSchoolId", Shared.SchoolId));
+            string regNo = fnEnrol(type, "Ketaki", 0, 0, 4);
+            Session.fnExec("Update StudentInformation Set SchoolBus=1, MediumId=@pMediumId, FeeOpeningYearId=-1 Where RegisterNo=@pRegisterNo and SchoolTypeId=@pType and SchoolId=@pSchoolId",
+                new MySqlParameter("pMediumId", 3), new MySqlParameter("pRegisterNo", regNo), new MySqlParameter("pType", type), new MySqlParameter("pSchoolId", Shared.SchoolId));
+            StudentInformation f = new StudentInformation();
+            bool updateAfterMiss = true;
+            List<string> messages = Session.fnAnswer(() =>
+            {
+                f.Show();
+                fnGet<RadioButton>(f, "rbRegisterNo").Checked = true;
+                fnGet<ComboBox>(f, "cbxSchoolTypeSearch").SelectedValue = type;
+                fnGet<TextBox>(f, "txtSearchRegisterNo").Text = withPhoto;
+                fnClick(f, "btnSearch");
+                fnGet<TextBox>(f, "txtSearchRegisterNo").Text = "-1";
+                fnClick(f, "btnSearch");
+                updateAfterMiss = fnGet<Button>(f, "btnUpdate").Enabled;
+
+                fnGet<RadioButton>(f, "rbStudentName").Checked = true;
+                fnGet<TextBox>(f, "txtSearchStudentName").Text = "Ketaki";
+                fnClick(f, "btnSearch");
+                fnClickRow(f, regNo);
+                fnClick(f, "btnUpdate");
+            });
+            f.Dispose();
+
+            Assert.False(updateAfterMiss);
+            Assert.Equal(new[] { "Student Information Updated" }, messages);
+            DataRow row = fnStudentRow(regNo, type);
+            Assert.Equal(new object[] { DBNull.Value, true, 3, -1 }, new[] { row["Photo"], row["SchoolBus"], row["MediumId"], row["FeeOpeningYearId"] });
+        }
+
+        [Fact]
         public void StudentInformationRefusesAUsedRegisterNoAndAMissingMotherName()
         {
             Session.fnStart();
@@ -423,6 +477,43 @@ namespace ZalriRio.Tests
             DataRow row = fnStudentRow(regNo, type);
             Assert.Equal(new object[] { "Swati", 12 }, new[] { row["FirstName"], row["CurrentRollNo"] });
             Assert.Equal(1, clsStudentInformation.fnCountRegisterNo(regNo, type));
+        }
+
+        [Fact]
+        public void StudentInformationFeeUpdateKeepsTheLeavingAndFeeDetailsItDoesNotShow()
+        {
+            Session.fnStart();
+            int type = fnSchoolType();
+            fnBatchYear();
+            fnAddressAndCasteLists();
+            string regNo = fnEnrol(type, "Rohini", 0, 0, 6);
+            Session.fnExec("Update StudentInformation Set FeeBalance=@pFeeBalance, LeaveReason=@pLeaveReason, ProgressId=@pProgressId Where RegisterNo=@pRegisterNo and SchoolTypeId=@pType and SchoolId=@pSchoolId",
+                new MySqlParameter("pFeeBalance", 250), new MySqlParameter("pLeaveReason", "Transfer"), new MySqlParameter("pProgressId", 1),
+                new MySqlParameter("pRegisterNo", regNo), new MySqlParameter("pType", type), new MySqlParameter("pSchoolId", Shared.SchoolId));
+            StudentInformationFee f = new StudentInformationFee();
+            KeyPressEventArgs letter = new KeyPressEventArgs('a');
+            bool updateAfterMiss = true;
+            List<string> messages = Session.fnAnswer(() =>
+            {
+                f.Show();
+                TextBox search = fnGet<TextBox>(f, "txtSearchRegisterNo");
+                typeof(Control).GetMethod("OnKeyPress", Member).Invoke(search, new object[] { letter });
+                fnGet<ComboBox>(f, "cbxSchoolTypeSearch").SelectedValue = type;
+                search.Text = "-1";
+                fnClick(f, "btnSearch");
+                updateAfterMiss = fnGet<Button>(f, "btnUpdate").Enabled;
+                search.Text = regNo;
+                fnClick(f, "btnSearch");
+                fnGet<TextBox>(f, "txtFirstName").Text = "Rohinee";
+                fnClick(f, "btnUpdate");
+            });
+            f.Dispose();
+
+            Assert.True(letter.Handled);
+            Assert.False(updateAfterMiss);
+            Assert.Equal(new[] { "Sorry Only Numbers are Allowed!!", "Student Information Updated" }, messages);
+            DataRow row = fnStudentRow(regNo, type);
+            Assert.Equal(new object[] { "Rohinee", 250.0, "Transfer", 1 }, new[] { row["FirstName"], row["FeeBalance"], row["LeaveReason"], row["ProgressId"] });
         }
 
         [Fact]
@@ -604,9 +695,9 @@ namespace ZalriRio.Tests
         /// A pupil admitted in the register (born 15 June 2012, in 7th standard); with leaving
         /// details when the pupil has left. Returns the register number.
         /// </summary>
-        static string fnAdmit(int type, string firstName, bool left)
+        static string fnAdmit(int type, string firstName, bool left, string suffix = "")
         {
-            string regNo = Convert.ToString(clsGeneralRegister.fnGetMaxGeneralRegisterNo());
+            string regNo = Convert.ToString(clsGeneralRegister.fnGetMaxGeneralRegisterNo()) + suffix;
             clsGeneralRegister.fnInsertFirstPartOfGeneralRegister(regNo, firstName, "Ramesh", "Patil", "Asha", "Pune", 1, "हिंदू", "Pune",
                 15, 6, 2012, "", "", new DateTime(2018, 6, 15), 1, "1 ली", 1, "मुलगी", left ? 2 : 0, "7 वी", "अ", type, 1, "", "", "", "",
                 null, Shared.SchoolId, DateTime.Now, 1, DateTime.Now, 1);
@@ -742,6 +833,16 @@ namespace ZalriRio.Tests
         static void fnClick(object form, string button)
         {
             form.GetType().GetMethod(button + "_Click", Member).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Clicks the row of this register number in a screen's search list.
+        /// </summary>
+        static void fnClickRow(Form form, string regNo)
+        {
+            DataGridView list = fnGet<DataGridView>(form, "gvList");
+            DataGridViewRow row = list.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == regNo);
+            form.GetType().GetMethod("gvList_CellClick", Member).Invoke(form, new object[] { list, new DataGridViewCellEventArgs(0, row.Index) });
         }
     }
 }
