@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Transactions;
 using System.Windows.Forms;
 
 namespace ZalriRio
@@ -82,39 +83,44 @@ namespace ZalriRio
                         // no rows loaded this throws, and the catch below reports it.
                         rowscount = dt.Rows.Count;
 
-                        // Each row is saved with its own call, and every row is written whether or
-                        // not it was edited. If row 3 of 10 throws, rows 1 and 2 stay saved while
-                        // the message says the vouchers were not updated.
-                        for (int i = 0; i <= rowscount - 1; i++)
+                        // Every row is written, edited or not, in one transaction: when a row fails
+                        // to convert or to save, none of the rows is kept and the message says the
+                        // vouchers were not updated.
+                        using (TransactionScope scope = new TransactionScope())
                         {
-                            // Cells are read by column name, so the user reordering columns does
-                            // not change which value goes where. Convert.ToInt32 throws on DBNull,
-                            // while Convert.ToString turns it into an empty string.
-                            TransId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colTransId"].Value);
-                            TDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells["colTDate"].Value);
-                            Amount = Convert.ToDouble(gvVouchersList.Rows[i].Cells["colAmount"].Value);
-                            Particulars = Convert.ToString(gvVouchersList.Rows[i].Cells["colParticulars"].Value);
-                            ChequeNo = Convert.ToString(gvVouchersList.Rows[i].Cells["colChequeNo"].Value);
-                            DrCrId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colDrCrId"].Value);
-                            CashTrnsId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colCashTrnsId"].Value);
-                            TransNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colTransNo"].Value);
-                            TransTypeId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colTransTypeId"].Value);
-                            RecNo = Convert.ToString(gvVouchersList.Rows[i].Cells["colRecNo"].Value);
-                            SalNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colSalNo"].Value);
-                            RojkirdPageNo = Convert.ToString(gvVouchersList.Rows[i].Cells["colRojkirdPageNo"].Value);
-                            LedgerId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colLedgerId"].Value);
-                            RojkirdId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colRojkirdId"].Value);
-                            SalesSchoolId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colSalesSchoolId"].Value);
-                            SupplierId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colSupplierId"].Value);
-                            RegisterNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colRegisterNo"].Value);
-                            VoucherTypeId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colVoucherTypeId"].Value);
+                            for (int i = 0; i <= rowscount - 1; i++)
+                            {
+                                // Cells are read by column name, so the user reordering columns does
+                                // not change which value goes where. Convert.ToInt32 throws on DBNull,
+                                // while Convert.ToString turns it into an empty string.
+                                TransId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colTransId"].Value);
+                                TDate = Convert.ToDateTime(gvVouchersList.Rows[i].Cells["colTDate"].Value);
+                                Amount = Convert.ToDouble(gvVouchersList.Rows[i].Cells["colAmount"].Value);
+                                Particulars = Convert.ToString(gvVouchersList.Rows[i].Cells["colParticulars"].Value);
+                                ChequeNo = Convert.ToString(gvVouchersList.Rows[i].Cells["colChequeNo"].Value);
+                                DrCrId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colDrCrId"].Value);
+                                CashTrnsId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colCashTrnsId"].Value);
+                                TransNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colTransNo"].Value);
+                                TransTypeId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colTransTypeId"].Value);
+                                RecNo = Convert.ToString(gvVouchersList.Rows[i].Cells["colRecNo"].Value);
+                                SalNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colSalNo"].Value);
+                                RojkirdPageNo = Convert.ToString(gvVouchersList.Rows[i].Cells["colRojkirdPageNo"].Value);
+                                LedgerId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colLedgerId"].Value);
+                                RojkirdId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colRojkirdId"].Value);
+                                SalesSchoolId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colSalesSchoolId"].Value);
+                                SupplierId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colSupplierId"].Value);
+                                RegisterNo = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colRegisterNo"].Value);
+                                VoucherTypeId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colVoucherTypeId"].Value);
 
-                            SchoolId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colSchoolId"].Value);
+                                SchoolId = Convert.ToInt32(gvVouchersList.Rows[i].Cells["colSchoolId"].Value);
 
 
-                            // Each row is stamped with the current time and the logged-in user.
-                            clsVouchers.fnUpdateCurrentTrans(TransId, TDate, Amount, Particulars, ChequeNo, DrCrId, CashTrnsId, TransNo, TransTypeId, RecNo, SalNo, RojkirdPageNo, LedgerId,
-                                    RojkirdId, SalesSchoolId, SupplierId, RegisterNo, VoucherTypeId, SchoolId, DateTime.Now, Shared.LoginUserId);
+                                // Each row is stamped with the current time and the logged-in user.
+                                if (!clsVouchers.fnUpdateCurrentTrans(TransId, TDate, Amount, Particulars, ChequeNo, DrCrId, CashTrnsId, TransNo, TransTypeId, RecNo, SalNo, RojkirdPageNo, LedgerId,
+                                        RojkirdId, SalesSchoolId, SupplierId, RegisterNo, VoucherTypeId, SchoolId, DateTime.Now, Shared.LoginUserId))
+                                    throw new Exception("Voucher No " + TransNo.ToString());
+                            }
+                            scope.Complete();
                         }
 
                         MessageBox.Show("Vouchers Updated Successfully", Shared.APPL_NAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
