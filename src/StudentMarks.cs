@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Transactions;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
@@ -87,29 +88,33 @@ namespace ZalriRio
                 }
                 else
                 {
-                    // Rows already inserted before an exception stay in the database, because each
-                    // row is written separately and there is no transaction.
+                    // The rows are written in one transaction, so when a row fails to convert,
+                    // none of them is kept and saving again adds no duplicates.
                     int a = 0;
                     y = gvMarks.Rows.Count;
-                    for (int i = 0; i <= y - 1; i++)
+                    using (TransactionScope scope = new TransactionScope())
                     {
-                        a = a + 1;
+                        for (int i = 0; i <= y - 1; i++)
+                        {
+                            a = a + 1;
                        
-                        SubjectId =Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolSubjectId"].Value);
-                        TestMarks = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolTestMarks"].Value);
-                        MarksSecured = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolMarksSecured"].Value);
-                        // The grade combo column's Value holds whatever fnGrades bound as its
-                        // value member. Convert.ToInt32 throws on an empty grade, which aborts the
-                        // rest of the loop.
-                        GradeId = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolGrade"].Value);
+                            SubjectId =Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolSubjectId"].Value);
+                            TestMarks = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolTestMarks"].Value);
+                            MarksSecured = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolMarksSecured"].Value);
+                            // The grade combo column's Value holds whatever fnGrades bound as its
+                            // value member. Convert.ToInt32 throws on an empty grade, which aborts the
+                            // rest of the loop.
+                            GradeId = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolGrade"].Value);
 
-                        // One row is inserted per subject. The header fields (date, register
-                        // number, class, exam type, attendance, remark, year) are repeated on
-                        // every row. Empty roll number or attendance boxes make Convert.ToInt32
-                        // throw.
-                        clsStudentMarks.fnInsertStudentMarks(Convert.ToDateTime(dtpSMDate.Text), Convert.ToInt32(txtRegisterNo.Text), Convert.ToInt32(cbxStandard.SelectedValue),
-                                    Convert.ToInt32(cbxDivision.SelectedValue), Convert.ToInt32(txtCurrentRollNo.Text),  Convert.ToInt32(cbxExamType.SelectedValue), Convert.ToInt32(txtAttendence.Text),
-                                    SubjectId, TestMarks, MarksSecured, GradeId, cbxRemark.Text, Convert.ToInt32(cbxYearId.SelectedIndex), Shared.SchoolId);
+                            // One row is inserted per subject. The header fields (date, register
+                            // number, class, exam type, attendance, remark, year) are repeated on
+                            // every row. Empty roll number or attendance boxes make Convert.ToInt32
+                            // throw.
+                            clsStudentMarks.fnInsertStudentMarks(Convert.ToDateTime(dtpSMDate.Text), Convert.ToInt32(txtRegisterNo.Text), Convert.ToInt32(cbxStandard.SelectedValue),
+                                        Convert.ToInt32(cbxDivision.SelectedValue), Convert.ToInt32(txtCurrentRollNo.Text),  Convert.ToInt32(cbxExamType.SelectedValue), Convert.ToInt32(txtAttendence.Text),
+                                        SubjectId, TestMarks, MarksSecured, GradeId, cbxRemark.Text, Convert.ToInt32(cbxYearId.SelectedIndex), Shared.SchoolId);
+                        }
+                        scope.Complete();
                     }
 
                     fnNewStudentMarks();
@@ -128,28 +133,33 @@ namespace ZalriRio
             {
                 int a = 0;
                 rowscount = gvMarks.Rows.Count;
-                for (int i = 0; i <= rowscount - 1; i++)
+                // As on save, the rows are written in one transaction.
+                using (TransactionScope scope = new TransactionScope())
                 {
-                    a = a + 1;
-                    SMId = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolSMId"].Value);
-                    SubjectId = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolSubjectId"].Value);
-                    TestMarks = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolTestMarks"].Value);
-                    MarksSecured = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolMarksSecured"].Value);
-                    GradeId = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolGrade"].Value);
-                    // SMId above 0 marks a row loaded from StudentMarks. A row with 0 was added
-                    // from the class subjects and has never been saved.
-                    if (SMId > 0)
+                    for (int i = 0; i <= rowscount - 1; i++)
                     {
-                        clsStudentMarks.fnUpdateStudentMarks(SMId, Convert.ToDateTime(dtpSMDate.Text), Convert.ToInt32(txtRegisterNo.Text), Convert.ToInt32(cbxStandard.SelectedValue),
-                                                Convert.ToInt32(cbxDivision.SelectedValue), Convert.ToInt32(txtCurrentRollNo.Text), Convert.ToInt32(cbxExamType.SelectedValue), Convert.ToInt32(txtAttendence.Text),
-                                                SubjectId, TestMarks, MarksSecured, GradeId, cbxRemark.Text, Convert.ToInt32(cbxYearId.SelectedIndex), Shared.SchoolId);
+                        a = a + 1;
+                        SMId = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolSMId"].Value);
+                        SubjectId = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolSubjectId"].Value);
+                        TestMarks = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolTestMarks"].Value);
+                        MarksSecured = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolMarksSecured"].Value);
+                        GradeId = Convert.ToInt32(gvMarks.Rows[i].Cells["gvcolGrade"].Value);
+                        // SMId above 0 marks a row loaded from StudentMarks. A row with 0 was added
+                        // from the class subjects and has never been saved.
+                        if (SMId > 0)
+                        {
+                            clsStudentMarks.fnUpdateStudentMarks(SMId, Convert.ToDateTime(dtpSMDate.Text), Convert.ToInt32(txtRegisterNo.Text), Convert.ToInt32(cbxStandard.SelectedValue),
+                                                    Convert.ToInt32(cbxDivision.SelectedValue), Convert.ToInt32(txtCurrentRollNo.Text), Convert.ToInt32(cbxExamType.SelectedValue), Convert.ToInt32(txtAttendence.Text),
+                                                    SubjectId, TestMarks, MarksSecured, GradeId, cbxRemark.Text, Convert.ToInt32(cbxYearId.SelectedIndex), Shared.SchoolId);
+                        }
+                        else
+                        {
+                            clsStudentMarks.fnInsertStudentMarks(Convert.ToDateTime(dtpSMDate.Text), Convert.ToInt32(txtRegisterNo.Text), Convert.ToInt32(cbxStandard.SelectedValue),
+                                                    Convert.ToInt32(cbxDivision.SelectedValue), Convert.ToInt32(txtCurrentRollNo.Text),  Convert.ToInt32(cbxExamType.SelectedValue), Convert.ToInt32(txtAttendence.Text),
+                                                    SubjectId, TestMarks, MarksSecured, GradeId, cbxRemark.Text, Convert.ToInt32(cbxYearId.SelectedIndex), Shared.SchoolId);
+                        }
                     }
-                    else
-                    {
-                        clsStudentMarks.fnInsertStudentMarks(Convert.ToDateTime(dtpSMDate.Text), Convert.ToInt32(txtRegisterNo.Text), Convert.ToInt32(cbxStandard.SelectedValue),
-                                                Convert.ToInt32(cbxDivision.SelectedValue), Convert.ToInt32(txtCurrentRollNo.Text),  Convert.ToInt32(cbxExamType.SelectedValue), Convert.ToInt32(txtAttendence.Text),
-                                                SubjectId, TestMarks, MarksSecured, GradeId, cbxRemark.Text, Convert.ToInt32(cbxYearId.SelectedIndex), Shared.SchoolId);
-                    }
+                    scope.Complete();
                 }
                 // The form resets after the loop. fnNewStudentMarks also reloads gvStudentMarks so
                 // it shows the changes.

@@ -560,14 +560,20 @@ namespace ZalriRio.Tests
                 Assert.Equal(new[] { "गणित", "इंग्रजी" }, marks.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["gvcolSubjectName"].Value));
                 marks.Rows[0].Cells["gvcolMarksSecured"].Value = 78;
                 marks.Rows[1].Cells["gvcolMarksSecured"].Value = 64;
+                fnGet<TextBox>(f, "txtAttendence").Text = "180";
+                // With the second grade still empty nothing is saved, so saving again adds no
+                // duplicate of the first row.
+                marks.Rows[0].Cells["gvcolGrade"].Value = grade;
+                fnClick(f, "btnSave");
                 foreach (DataGridViewRow row in marks.Rows)
                     row.Cells["gvcolGrade"].Value = grade;
-                fnGet<TextBox>(f, "txtAttendence").Text = "180";
                 fnClick(f, "btnSave");
             });
             f.Dispose();
 
-            Assert.Equal(new[] { "Student Marks Saved Successfully" }, messages);
+            Assert.Equal(2, messages.Count);
+            Assert.StartsWith("Student Marks Not Saved", messages[0]);
+            Assert.Equal("Student Marks Saved Successfully", messages[1]);
             DataRow[] saved = clsStudentMarks.fnGetStudentMarks().Select("RegisterNo=" + regNo, "SubjectId");
             Assert.Equal(new object[] { maths, 78, english, 64 }, saved.SelectMany(r => new[] { r["SubjectId"], r["MarksSecured"] }));
             // The first exam type and grade that db/ ships.
