@@ -750,9 +750,9 @@ namespace ZalriRio
                 fnReadStudentInfo(regNo, Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
                 // The clicked pupil's own photo replaces the one shown, as after a search.
                 Photo.Image = null;
-                String ImgText = clsGeneralRegister.fnGetImage(txtRegNo.Text, Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId).ToString();
-                if (ImgText != "R" && ImgText != "")
-                    Photo.Image = TakePhoto.ImageFromByte((byte[])clsGeneralRegister.fnGetImage(txtRegNo.Text, Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId));
+                object Img = clsGeneralRegister.fnGetImage(txtRegNo.Text, Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId);
+                if (Img.ToString() != "R" && Img.ToString() != "")
+                    Photo.Image = TakePhoto.ImageFromByte((byte[])Img);
                 gbxGeneralRegister.Enabled = true;
                 btnUpdate.Enabled = true;
                 btnSave.Enabled = false;

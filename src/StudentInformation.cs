@@ -905,9 +905,9 @@ namespace ZalriRio
             cbxSchoolTypeSearch.SelectedValue = Convert.ToInt32(gvList.Rows[rowindex].Cells[2].Value);
             fnReadStudentInfo(id, Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
             Photo.Image = null;
-            var recimg = clsStudentInformation.fnGetImage(id, Convert.ToInt32(cbxScoolType.SelectedValue)).ToString();
-            if (recimg != "R" && recimg != "")
-                Photo.Image = TakePhoto.ImageFromByte((Byte[])clsStudentInformation.fnGetImage(id, Convert.ToInt32(cbxScoolType.SelectedValue)));
+            object recimg = clsStudentInformation.fnGetImage(id, Convert.ToInt32(cbxScoolType.SelectedValue));
+            if (recimg.ToString() != "R" && recimg.ToString() != "")
+                Photo.Image = TakePhoto.ImageFromByte((Byte[])recimg);
             gbxGeneralRegister.Enabled = true;
             btnUpdate.Enabled = true;
             btnSave.Enabled = false;

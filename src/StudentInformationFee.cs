@@ -1385,10 +1385,10 @@ namespace ZalriRio
                 fnReadStudentInfo(RegNo, Convert.ToInt32(cbxSchoolTypeSearch.SelectedValue));
                 // The clicked pupil's own photo replaces the one shown, as after a search.
                 Photo.Image = null;
-                String str = clsStudentInformation.fnGetImage(RegNo, Convert.ToInt32(cbxScoolType.SelectedValue)).ToString();
-                if (str != "R" && str != "")
+                object img = clsStudentInformation.fnGetImage(RegNo, Convert.ToInt32(cbxScoolType.SelectedValue));
+                if (img.ToString() != "R" && img.ToString() != "")
                 {
-                    this.Photo.Image = TakePhoto.ImageFromByte((byte[])clsStudentInformation.fnGetImage(RegNo, Convert.ToInt32(cbxScoolType.SelectedValue)));
+                    this.Photo.Image = TakePhoto.ImageFromByte((byte[])img);
                 }
                 gbxGeneralRegister.Enabled = true;
                 btnUpdate.Enabled = true;

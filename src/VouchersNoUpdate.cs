@@ -181,22 +181,15 @@ namespace ZalriRio
         /// </summary>
         public static Boolean fnUpdateVoucherNo(int oldtransNo, int newtransno, int transtype, int rojkird)
         {
-            try
-            {
-                int x = MySQL_Helper.ExecuteNonQuery(CommandType.Text, @"Update CurrentTrans Set TransNo=" + newtransno.ToString() +
-                    " where TransNo=" + oldtransNo.ToString() + " and TransTypeId=" + transtype.ToString() + " and RojkirdId=" + rojkird.ToString()
-                    + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString()
-                    , new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate));
+            int x = MySQL_Helper.ExecuteNonQuery(CommandType.Text, @"Update CurrentTrans Set TransNo=" + newtransno.ToString() +
+                " where TransNo=" + oldtransNo.ToString() + " and TransTypeId=" + transtype.ToString() + " and RojkirdId=" + rojkird.ToString()
+                + @" and TDate>=@pTDateFrom and TDate<=@pTDateTo and SchoolId=" + Shared.SchoolId.ToString()
+                , new MySqlParameter("pTDateFrom", Shared.FromDate), new MySqlParameter("pTDateTo", Shared.ToDate));
 
-                if (x >= 1)
-                    return true;
-                else
-                    return false;
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            if (x >= 1)
+                return true;
+            else
+                return false;
         }
 
         private void ChangeVoucherNos_KeyDown(object sender, KeyEventArgs e)
