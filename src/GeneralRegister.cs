@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Transactions;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
 using AForge.Video.DirectShow;
@@ -213,23 +214,30 @@ namespace ZalriRio
                     {
                         SNKK = 1;
                     }
-                    clsGeneralRegister.fnInsertFirstPartOfGeneralRegister(txtRegNo.Text, txtFirstName.Text, txtFatherName.Text,
-                        txtLastName.Text, txtMotherName.Text, txtAddress.Text, Convert.ToInt32(cbxNationality.SelectedValue), cbxCast.Text,
-                        cbxBPlace.Text, Day, Month, Year, cbxPreSchool.Text, cbxPreStd.Text, Convert.ToDateTime(dtpSEntryDate.Text),
-                        Convert.ToInt32(cbxFeeConsission.SelectedValue), cbxStd.Text, Convert.ToInt32(cbxCastinShort.SelectedValue),
-                        cbxGender.Text, SNKK, cbxCurrentStd.Text, cbxCurrentDiv.Text, Convert.ToInt32(cbxScoolType.SelectedValue),
-                        Convert.ToInt32(cbxMotherTongueId.SelectedValue), txtStudentId.Text, txtAdharCardNo.Text, txtAPAARId.Text, txtPENNo.Text,
-                        bPhoto, Shared.SchoolId, System.DateTime.Now, Shared.LoginUserId, System.DateTime.Now, Shared.LoginUserId);
-                    // The leaving details are a separate update on the row just inserted. Its SrNo
-                    // is fetched because the insert does not return it.
-                    if (chkSchoolLeave.Checked)
+                    // The insert and the leaving details are one transaction: when the leaving
+                    // details fail, the admission is not kept either, so saving again works.
+                    using (TransactionScope scope = new TransactionScope())
                     {
-                        SrNo = clsGeneralRegister.fnGetGeneralRegisterSrNo(txtRegNo.Text, Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId);
-                        clsGeneralRegister.fnUpdateSecondPartOfGeneralRegister(SrNo, txtRegNo.Text, Convert.ToInt32(cbxProgress.SelectedValue),
-                        Convert.ToInt32(cbxConduct.SelectedValue), Convert.ToDateTime(dtpLeaveDate.Text), cbxLStd.Text,
-                        Convert.ToInt32(cbxLMonth.SelectedValue), cbxLYear.SelectedValue.ToString(), cbxReason.Text, cbxFeeConcision.Text,
-                        cbxRemark.Text, Convert.ToDouble(txtFeeBalance.Text), Convert.ToDouble(txtFeeRecieved.Text), Convert.ToInt32(cbxScoolType.SelectedValue),
-                        Shared.SchoolId, System.DateTime.Now, Shared.LoginUserId);
+                        clsGeneralRegister.fnInsertFirstPartOfGeneralRegister(txtRegNo.Text, txtFirstName.Text, txtFatherName.Text,
+                            txtLastName.Text, txtMotherName.Text, txtAddress.Text, Convert.ToInt32(cbxNationality.SelectedValue), cbxCast.Text,
+                            cbxBPlace.Text, Day, Month, Year, cbxPreSchool.Text, cbxPreStd.Text, Convert.ToDateTime(dtpSEntryDate.Text),
+                            Convert.ToInt32(cbxFeeConsission.SelectedValue), cbxStd.Text, Convert.ToInt32(cbxCastinShort.SelectedValue),
+                            cbxGender.Text, SNKK, cbxCurrentStd.Text, cbxCurrentDiv.Text, Convert.ToInt32(cbxScoolType.SelectedValue),
+                            Convert.ToInt32(cbxMotherTongueId.SelectedValue), txtStudentId.Text, txtAdharCardNo.Text, txtAPAARId.Text, txtPENNo.Text,
+                            bPhoto, Shared.SchoolId, System.DateTime.Now, Shared.LoginUserId, System.DateTime.Now, Shared.LoginUserId);
+                        // The leaving details are a separate update on the row just inserted. Its SrNo
+                        // is fetched because the insert does not return it.
+                        if (chkSchoolLeave.Checked)
+                        {
+                            SrNo = clsGeneralRegister.fnGetGeneralRegisterSrNo(txtRegNo.Text, Convert.ToInt32(cbxScoolType.SelectedValue), Shared.SchoolId);
+                            if (!clsGeneralRegister.fnUpdateSecondPartOfGeneralRegister(SrNo, txtRegNo.Text, Convert.ToInt32(cbxProgress.SelectedValue),
+                            Convert.ToInt32(cbxConduct.SelectedValue), Convert.ToDateTime(dtpLeaveDate.Text), cbxLStd.Text,
+                            Convert.ToInt32(cbxLMonth.SelectedValue), cbxLYear.SelectedValue.ToString(), cbxReason.Text, cbxFeeConcision.Text,
+                            cbxRemark.Text, Convert.ToDouble(txtFeeBalance.Text), Convert.ToDouble(txtFeeRecieved.Text), Convert.ToInt32(cbxScoolType.SelectedValue),
+                            Shared.SchoolId, System.DateTime.Now, Shared.LoginUserId))
+                                throw new Exception("Leaving details not saved");
+                        }
+                        scope.Complete();
                     }
                     MessageBox.Show("Student Information Saved Successfully", Shared.APPL_NAME, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // On success the form resets. On any exception the entered data stays on
@@ -301,23 +309,29 @@ namespace ZalriRio
                     {
                         SNKK = 1;
                     }
-                    clsGeneralRegister.fnUpdateFirstPartOfGeneralRegister(SrNo, txtRegNo.Text, txtFirstName.Text, txtFatherName.Text,
-                        txtLastName.Text, txtMotherName.Text, txtAddress.Text, Convert.ToInt32(cbxNationality.SelectedValue), cbxCast.Text,
-                        cbxBPlace.Text, Day, Month, Year, cbxPreSchool.Text, cbxPreStd.Text, Convert.ToDateTime(dtpSEntryDate.Text),
-                        Convert.ToInt32(cbxFeeConsission.SelectedValue), cbxStd.Text, Convert.ToInt32(cbxCastinShort.SelectedValue),
-                        cbxGender.Text, SNKK, cbxCurrentStd.Text, cbxCurrentDiv.Text, Convert.ToInt32(cbxScoolType.SelectedValue),
-                        Convert.ToInt32(cbxMotherTongueId.SelectedValue), txtStudentId.Text, txtAdharCardNo.Text, txtAPAARId.Text, txtPENNo.Text,
-                       bPhoto, Shared.SchoolId, System.DateTime.Now, Shared.LoginUserId);
-
-                    // The leaving details are written only while the box is checked. Unchecking it
-                    // does not clear leaving data that is already stored.
-                    if (chkSchoolLeave.Checked)
+                    // As on save, both parts are written in one transaction.
+                    using (TransactionScope scope = new TransactionScope())
                     {
-                        clsGeneralRegister.fnUpdateSecondPartOfGeneralRegister(SrNo, txtRegNo.Text, Convert.ToInt32(cbxProgress.SelectedValue),
-                        Convert.ToInt32(cbxConduct.SelectedValue), Convert.ToDateTime(dtpLeaveDate.Text), cbxLStd.Text,
-                        Convert.ToInt32(cbxLMonth.SelectedValue), cbxLYear.SelectedValue.ToString(), cbxReason.Text, cbxFeeConcision.Text,
-                        cbxRemark.Text, Convert.ToDouble(txtFeeBalance.Text), Convert.ToDouble(txtFeeRecieved.Text), Convert.ToInt32(cbxScoolType.SelectedValue),
-                        Shared.SchoolId, System.DateTime.Now, Shared.LoginUserId);
+                        clsGeneralRegister.fnUpdateFirstPartOfGeneralRegister(SrNo, txtRegNo.Text, txtFirstName.Text, txtFatherName.Text,
+                            txtLastName.Text, txtMotherName.Text, txtAddress.Text, Convert.ToInt32(cbxNationality.SelectedValue), cbxCast.Text,
+                            cbxBPlace.Text, Day, Month, Year, cbxPreSchool.Text, cbxPreStd.Text, Convert.ToDateTime(dtpSEntryDate.Text),
+                            Convert.ToInt32(cbxFeeConsission.SelectedValue), cbxStd.Text, Convert.ToInt32(cbxCastinShort.SelectedValue),
+                            cbxGender.Text, SNKK, cbxCurrentStd.Text, cbxCurrentDiv.Text, Convert.ToInt32(cbxScoolType.SelectedValue),
+                            Convert.ToInt32(cbxMotherTongueId.SelectedValue), txtStudentId.Text, txtAdharCardNo.Text, txtAPAARId.Text, txtPENNo.Text,
+                           bPhoto, Shared.SchoolId, System.DateTime.Now, Shared.LoginUserId);
+
+                        // The leaving details are written only while the box is checked. Unchecking it
+                        // does not clear leaving data that is already stored.
+                        if (chkSchoolLeave.Checked)
+                        {
+                            if (!clsGeneralRegister.fnUpdateSecondPartOfGeneralRegister(SrNo, txtRegNo.Text, Convert.ToInt32(cbxProgress.SelectedValue),
+                            Convert.ToInt32(cbxConduct.SelectedValue), Convert.ToDateTime(dtpLeaveDate.Text), cbxLStd.Text,
+                            Convert.ToInt32(cbxLMonth.SelectedValue), cbxLYear.SelectedValue.ToString(), cbxReason.Text, cbxFeeConcision.Text,
+                            cbxRemark.Text, Convert.ToDouble(txtFeeBalance.Text), Convert.ToDouble(txtFeeRecieved.Text), Convert.ToInt32(cbxScoolType.SelectedValue),
+                            Shared.SchoolId, System.DateTime.Now, Shared.LoginUserId))
+                                throw new Exception("Leaving details not saved");
+                        }
+                        scope.Complete();
                     }
                     // Refreshes the result list for the active search mode so the grid shows the
                     // edited name. Register-number mode has no list to refresh.
@@ -856,13 +870,17 @@ namespace ZalriRio
         }
 
         /// <summary>
-        /// Attaches a one-shot capture handler to the running camera. It does nothing until
-        /// NewPhoto has created a source.
+        /// Attaches the capture handler to the running camera, once however often Photo is
+        /// clicked, and triggers a snapshot. It does nothing until NewPhoto has created a source.
         /// </summary>
         private void btnPhoto_Click(object sender, EventArgs e)
         {
             if (videoSource != null)
+            {
+                videoSource.SnapshotFrame -= new AForge.Video.NewFrameEventHandler(VideoSource_FramePhoto);
                 videoSource.SnapshotFrame += new AForge.Video.NewFrameEventHandler(VideoSource_FramePhoto);
+                videoSource.SimulateTrigger();
+            }
         }
 
         /// <summary>
@@ -893,6 +911,7 @@ namespace ZalriRio
             }
             Photo.Image = null;
             ImageOpenDialog.Filter = "JPG |*.jpg|GIF |*.gif |All Files|*.*";
+            ImageOpenDialog.FileName = "";
             ImageOpenDialog.ShowDialog();
             if (ImageOpenDialog.FileName.ToString() != "")
             {
@@ -938,20 +957,23 @@ namespace ZalriRio
                     videoSource.WaitForStop();
                 }
                 videoSource = new VideoCaptureDevice(videoDevices[0].MonikerString);
+                videoSource.ProvideSnapshots = true;
                 videoSource.Start();
                 videoSource.NewFrame += new NewFrameEventHandler(VideoSource_NewFrame);
                 videoSource.Start();
             }
         }
         /// <summary>
-        /// Stops the stream and keeps the frame received as the captured photo.
+        /// Stops the stream and keeps the frame received as the captured photo. It runs on the
+        /// capture thread, so it does not wait for that thread to end; it unhooks the live frames
+        /// instead.
         /// </summary>
         private void VideoSource_FramePhoto(object sender, NewFrameEventArgs eventArgs)
         {
             if (videoSource != null)
             {
                 videoSource.SignalToStop();
-                videoSource.WaitForStop();
+                videoSource.NewFrame -= new NewFrameEventHandler(VideoSource_NewFrame);
                 Bitmap image = (Bitmap)eventArgs.Frame.Clone();
                 Photo.Image = image;
             }

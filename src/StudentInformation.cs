@@ -815,7 +815,7 @@ namespace ZalriRio
                     }
                     if (objMySqlDataReader["LeaveStandard"].ToString() != "")
                     {
-                        cbxLStd.Text = objMySqlDataReader["LeaveStandard"].ToString();
+                        cbxLStd.SelectedValue = objMySqlDataReader["LeaveStandard"];
                     }
                     if (objMySqlDataReader["LeaveMonth"].ToString() != "")
                     {
@@ -1109,11 +1109,14 @@ namespace ZalriRio
         private void btnPhoto_Click(object sender, EventArgs e)
         {
 
-            // Does nothing unless NewPhoto has created a camera source. The snapshot handler stops
-            // the camera and keeps the captured frame.
+            // Does nothing unless NewPhoto has created a camera source. The handler is attached
+            // once however often Photo is clicked, and the trigger asks for the snapshot, which
+            // the handler keeps before it stops the camera.
             if (videoSource != null)
             {
+                videoSource.SnapshotFrame -= new NewFrameEventHandler(VideoSource_FramePhoto);
                 videoSource.SnapshotFrame += new NewFrameEventHandler(VideoSource_FramePhoto);
+                videoSource.SimulateTrigger();
             }
         }
         /// <summary>
@@ -1142,6 +1145,7 @@ namespace ZalriRio
             Photo.Image = null;
 
             ImageOpenDialog.Filter = "JPG |*.jpg|GIF |*.gif |All Files|*.*";
+            ImageOpenDialog.FileName = "";
             ImageOpenDialog.ShowDialog();
             // An empty FileName means no file was chosen. The stored photo is then reloaded, which
             // needs a numeric register number on the form.
@@ -1187,6 +1191,7 @@ namespace ZalriRio
                     videoSource.WaitForStop();
                 }
                 videoSource = new VideoCaptureDevice(videoDevices[0].MonikerString);
+                videoSource.ProvideSnapshots = true;
                 videoSource.Start();
 
                 videoSource.NewFrame += new NewFrameEventHandler(VideoSource_NewFrame);
@@ -1243,15 +1248,17 @@ namespace ZalriRio
         }
 
         /// <summary>
-        /// The camera is stopped before the frame is stored so no later live frame replaces the
-        /// snapshot. The frame is cloned for the same reason as in VideoSource_NewFrame.
+        /// The camera is stopped and the live frames unhooked before the frame is stored, so no
+        /// later live frame replaces the snapshot. It runs on the capture thread, so it does not
+        /// wait for that thread to end. The frame is cloned for the same reason as in
+        /// VideoSource_NewFrame.
         /// </summary>
         private void VideoSource_FramePhoto(object sender, NewFrameEventArgs eventArgs)
         {
             if (videoSource != null)
             {
                 videoSource.SignalToStop();
-                videoSource.WaitForStop();
+                videoSource.NewFrame -= new NewFrameEventHandler(VideoSource_NewFrame);
                 Bitmap Photo1 = (Bitmap)eventArgs.Frame.Clone();
                 Photo.Image = Photo1;
             }

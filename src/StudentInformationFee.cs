@@ -859,11 +859,14 @@ namespace ZalriRio
         }
         private void btnPhoto_Click(object sender, EventArgs e)
         {
-            // Each click adds one more SnapshotFrame handler. Nothing happens while videoSource is
-            // null, that is, before NewPhoto has found a camera.
+            // The SnapshotFrame handler is attached once however often Photo is clicked, and the
+            // trigger asks for the snapshot. Nothing happens while videoSource is null, that is,
+            // before NewPhoto has found a camera.
             if (videoSource != null)
             {
+                videoSource.SnapshotFrame -= new AForge.Video.NewFrameEventHandler(this.VideoSource_FramePhoto);
                 videoSource.SnapshotFrame += new AForge.Video.NewFrameEventHandler(this.VideoSource_FramePhoto);
+                videoSource.SimulateTrigger();
             }
         }
         private void btnNewPhoto_Click(object sender, EventArgs e)
@@ -962,6 +965,7 @@ namespace ZalriRio
                     videoSource.WaitForStop();
                 }
                 videoSource = new VideoCaptureDevice(videoDevices[0].MonikerString);
+                videoSource.ProvideSnapshots = true;
                 videoSource.Start();
                 videoSource.NewFrame += new NewFrameEventHandler(this.VideoSource_NewFrame);
                 videoSource.Start();
@@ -972,12 +976,25 @@ namespace ZalriRio
         {
             if (videoSource != null)
             {
-                // The device is stopped before the frame is kept, so the picture stays on this
-                // snapshot instead of being replaced by the live preview.
+                // The device is stopped and the live frames unhooked before the frame is kept,
+                // so the picture stays on this snapshot instead of being replaced by the live
+                // preview. This runs on the capture thread, so it does not wait for it to end.
                 videoSource.SignalToStop();
-                videoSource.WaitForStop();
+                videoSource.NewFrame -= new NewFrameEventHandler(this.VideoSource_NewFrame);
                 Bitmap video = (Bitmap)eventArgs.Frame.Clone();
                 Photo.Image = video;
+            }
+        }
+
+        /// <summary>
+        /// Stops the camera when the form closes, so frames are not delivered to disposed controls.
+        /// </summary>
+        private void StudentInformationFee_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (videoSource != null && videoSource.IsRunning)
+            {
+                videoSource.SignalToStop();
+                videoSource.WaitForStop();
             }
         }
 
@@ -2917,6 +2934,7 @@ namespace ZalriRio
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Load += new System.EventHandler(this.StudentInformation_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.StudentInformationFee_FormClosing);
             this.gbxGeneralRegister.ResumeLayout(false);
             this.gbxGeneralRegister.PerformLayout();
             this.groupBox4.ResumeLayout(false);

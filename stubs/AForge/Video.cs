@@ -71,6 +71,12 @@ namespace AForge.Video.DirectShow
             get { return false; }
         }
 
+        public bool ProvideSnapshots { get; set; }
+
+        public void SimulateTrigger()
+        {
+        }
+
         public void Start()
         {
         }

@@ -71,7 +71,8 @@ namespace ZalriRio.Tests
             Session.fnStart();
             int type = fnSchoolType();
             GeneralRegister f = new GeneralRegister();
-            string regNo = "";
+            string regNo = "", leftRegNo = "";
+            int leftAfterFailure = -1;
             List<string> messages = Session.fnAnswer(() =>
             {
                 f.Show();
@@ -86,12 +87,24 @@ namespace ZalriRio.Tests
                 fnClick(f, "btnNew");
                 fnFillAdmission(f, type, "");
                 fnClick(f, "btnSave");
+
+                // Leaving details without a leaving year fail, and the admission is not kept
+                // either, so the save works once the year is picked.
+                leftRegNo = fnFillAdmission(f, type, "Vaishali");
+                fnGet<CheckBox>(f, "chkSchoolLeave").Checked = true;
+                fnClick(f, "btnSave");
+                leftAfterFailure = clsGeneralRegister.fnCountGeneralRegisterNo(leftRegNo, type);
+                fnGet<ComboBox>(f, "cbxLYear").SelectedValue = 2024;
+                fnClick(f, "btnSave");
             });
 
             Assert.Equal(new[] { "Camera Not Found!", "Student Information Saved Successfully",
-                "Student Register No - " + regNo + "  Already Exits!", "Enter First Name" }, messages);
+                "Student Register No - " + regNo + "  Already Exits!", "Enter First Name",
+                "Student Information Not Saved", "Student Information Saved Successfully" }, messages);
             Assert.Equal(1, clsGeneralRegister.fnCountGeneralRegisterNo(regNo, type));
             Assert.Equal("Meena", fnRegisterRow(regNo, type)["FirstName"]);
+            Assert.Equal(0, leftAfterFailure);
+            Assert.Equal("2024", fnRegisterRow(leftRegNo, type)["LYear"].ToString());
             f.Dispose();
         }
 
@@ -390,10 +403,15 @@ namespace ZalriRio.Tests
             Session.fnExec("Update StudentInformation Set Photo=@pPhoto Where RegisterNo=@pRegisterNo and SchoolTypeId=@pType and SchoolId=@pSchoolId",
                 new MySqlParameter("pPhoto", TakePhoto.ImageToByte(new Bitmap(40, 30))), new MySqlParameter("pRegisterNo", withPhoto), new MySqlParameter("pType", type), new MySqlParameter("pSchoolId", Shared.SchoolId));
             string regNo = fnEnrol(type, "Ketaki", 0, 0, 4);
-            Session.fnExec("Update StudentInformation Set SchoolBus=1, MediumId=@pMediumId, FeeOpeningYearId=-1 Where RegisterNo=@pRegisterNo and SchoolTypeId=@pType and SchoolId=@pSchoolId",
-                new MySqlParameter("pMediumId", 3), new MySqlParameter("pRegisterNo", regNo), new MySqlParameter("pType", type), new MySqlParameter("pSchoolId", Shared.SchoolId));
+            int leftStandard, division;
+            fnStandardWithSubjects(out leftStandard, out division);
+            Session.fnExec("Update StudentInformation Set SchoolBus=1, MediumId=@pMediumId, FeeOpeningYearId=-1, LeaveStandard=@pLeaveStandard, LeaveYear=2024 Where RegisterNo=@pRegisterNo and SchoolTypeId=@pType and SchoolId=@pSchoolId",
+                new MySqlParameter("pMediumId", 3), new MySqlParameter("pLeaveStandard", leftStandard), new MySqlParameter("pRegisterNo", regNo), new MySqlParameter("pType", type), new MySqlParameter("pSchoolId", Shared.SchoolId));
             StudentInformation f = new StudentInformation();
             bool updateAfterMiss = true;
+            string picked = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "picked.png");
+            new Bitmap(20, 20).Save(picked);
+            Image photoAfterCancel = null;
             List<string> messages = Session.fnAnswer(() =>
             {
                 f.Show();
@@ -401,6 +419,10 @@ namespace ZalriRio.Tests
                 fnGet<ComboBox>(f, "cbxSchoolTypeSearch").SelectedValue = type;
                 fnGet<TextBox>(f, "txtSearchRegisterNo").Text = withPhoto;
                 fnClick(f, "btnSearch");
+                // A file picked once before and a cancelled pick show the stored photo again.
+                fnGet<OpenFileDialog>(f, "ImageOpenDialog").FileName = picked;
+                fnOnFileDialog(() => fnClick(f, "btnSelect"));
+                photoAfterCancel = fnGet<PictureBox>(f, "Photo").Image;
                 fnGet<TextBox>(f, "txtSearchRegisterNo").Text = "-1";
                 fnClick(f, "btnSearch");
                 updateAfterMiss = fnGet<Button>(f, "btnUpdate").Enabled;
@@ -414,9 +436,11 @@ namespace ZalriRio.Tests
             f.Dispose();
 
             Assert.False(updateAfterMiss);
+            Assert.Equal(new Size(40, 30), photoAfterCancel.Size);
             Assert.Equal(new[] { "Student Information Updated" }, messages);
             DataRow row = fnStudentRow(regNo, type);
-            Assert.Equal(new object[] { DBNull.Value, true, 3, -1 }, new[] { row["Photo"], row["SchoolBus"], row["MediumId"], row["FeeOpeningYearId"] });
+            Assert.Equal(new object[] { DBNull.Value, true, 3, -1, leftStandard, 2024 },
+                new[] { row["Photo"], row["SchoolBus"], row["MediumId"], row["FeeOpeningYearId"], row["LeaveStandard"], row["LeaveYear"] });
         }
 
         [Fact]
@@ -779,6 +803,29 @@ namespace ZalriRio.Tests
             }
             if (failure != null)
                 failure.Throw();
+        }
+
+        /// <summary>
+        /// Runs the action and cancels the file dialog it opens.
+        /// </summary>
+        static void fnOnFileDialog(Action action)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.GetType().Name != "MessageBoxForm").ToList())
+                    form.Close();
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
         }
 
         /// <summary>
