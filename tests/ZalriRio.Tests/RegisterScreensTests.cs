@@ -421,7 +421,7 @@ namespace ZalriRio.Tests
                 fnClick(f, "btnSearch");
                 // A file picked once before and a cancelled pick show the stored photo again.
                 fnGet<OpenFileDialog>(f, "ImageOpenDialog").FileName = picked;
-                fnOnFileDialog(() => fnClick(f, "btnSelect"));
+                fnOnDialog(x => x.Modal && x.GetType().Name != "MessageBoxForm", x => { }, () => fnClick(f, "btnSelect"));
                 photoAfterCancel = fnGet<PictureBox>(f, "Photo").Image;
                 fnGet<TextBox>(f, "txtSearchRegisterNo").Text = "-1";
                 fnClick(f, "btnSearch");
@@ -772,12 +772,20 @@ namespace ZalriRio.Tests
         /// </summary>
         static void fnOnDialog<T>(Action<T> handle, Action action) where T : Form
         {
+            fnOnDialog(x => x is T, x => handle((T)x), action);
+        }
+
+        /// <summary>
+        /// As fnOnDialog&lt;T&gt;, for the first visible form that match accepts.
+        /// </summary>
+        static void fnOnDialog(Func<Form, bool> match, Action<Form> handle, Action action)
+        {
             ExceptionDispatchInfo failure = null;
             Timer timer = new Timer();
             timer.Interval = 100;
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -803,29 +811,6 @@ namespace ZalriRio.Tests
             }
             if (failure != null)
                 failure.Throw();
-        }
-
-        /// <summary>
-        /// Runs the action and cancels the file dialog it opens.
-        /// </summary>
-        static void fnOnFileDialog(Action action)
-        {
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.GetType().Name != "MessageBoxForm").ToList())
-                    form.Close();
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
         }
 
         /// <summary>
